@@ -1,0 +1,641 @@
+using System;
+using System.Windows.Forms;
+
+namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
+{
+    public partial class Form1 : Form
+    {
+        private void 아토믹AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The combo items must be strings, or this cast throws InvalidCastException. With no
+            // selection the cast yields null.
+            string data = (string)아토믹AP선택.SelectedItem;
+
+            // An empty separator array makes String.Split break on whitespace, so each table is a
+            // space-separated list. No empty-entry option is passed, so a doubled space would add
+            // an empty token and shift every later position.
+            char[] bun = { };
+            // Per-step cost table. The first two entries are both 0.
+            string apNum = "0 0 30 195 340 525 750 900 1050 1200 1350";
+            string[] aps = apNum.Split(bun);
+
+            char[] bun2 = { };
+            // Running sum of the cost table above: 0, 0, 30, 30+195=225, 225+340=565, and so on up
+            // to 4990+1350=6340. Changing one table means changing the other, and the table in
+            // 아토믹누적AP_SelectedIndexChanged must stay identical to this one.
+            string apNum2 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
+            string[] aps2 = apNum2.Split(bun2);
+
+            // Both boxes are filled before the subtraction below reads 아토믹선택AP, so the remaining
+            // value is always computed from the new target.
+            아토믹AP.Text = Selectap(data, aps);
+            아토믹선택AP.Text = totalap(data, aps2);
+            // The reached-rank picker is enabled here, once a target total exists to subtract
+            // from.
+            아토믹누적AP.Enabled = true;
+
+            string data2 = (string)아토믹누적AP.SelectedItem;
+            // Subtract only when nothing is counted as reached yet (the box reads 0) or a reached
+            // rank is selected. Otherwise the remaining box keeps its old value. Convert.ToInt32
+            // throws FormatException if the box is empty or holds non-numeric text.
+            if (Convert.ToInt32(아토믹유저누적AP.Text) == 0 || data2 != null)
+            {
+                // The remaining value goes negative when the reached total is above the target.
+                // For example, a target of 565 and a reached total of 1090 give -525, and the
+                // group sums add that as it is.
+                int end = Convert.ToInt32(아토믹선택AP.Text) - Convert.ToInt32(아토믹유저누적AP.Text);
+                아토믹최종AP.Text = Convert.ToString(end);
+                if (아토믹최종AP.Text == "0" && end == 0)
+                {
+                 
+                    int end2 = Convert.ToInt32(아토믹유저누적AP.Text) - Convert.ToInt32(아토믹선택AP.Text);
+                    아토믹최종AP.Text = Convert.ToString(end2);
+                }
+
+            }
+
+        }
+
+        /// <summary>
+        /// Fills the user's reached total from the running table, then recomputes what is still
+        /// needed. It reads 리로드선택AP, so that box must already hold integer text even before a
+        /// target is picked.
+        /// </summary>
+        private void 리로드누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)리로드누적AP.SelectedItem;
+
+            char[] bun3 = { };
+            // The entries only rise, so target entry minus reached entry is what remains. For
+            // example, 240 - 120 = 120.
+            string apNum3 = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] aps3 = apNum3.Split(bun3);
+            리로드유저누적AP.Text = totalap(data, aps3);
+
+            // This is negative when the reached total exceeds the target total.
+            int end = Convert.ToInt32(리로드선택AP.Text) - Convert.ToInt32(리로드유저누적AP.Text);
+            리로드최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 할로우샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)할로우샷누적AP.SelectedItem;
+
+            char[] bun4 = { };
+            string apNum4 = "0 0 60 320 660 1080 1580 2180 2980 3980 5180";
+            string[] aps4 = apNum4.Split(bun4);
+            할로우샷유저누적AP.Text = totalap(data, aps4);
+
+            int end = Convert.ToInt32(할로우샷선택AP.Text) - Convert.ToInt32(할로우샷유저누적AP.Text);
+            할로우샷최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 볼트리볼버누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)볼트리볼버누적AP.SelectedItem;
+
+            char[] bun5 = { };
+            string apNum5 = "0 0 30 80";
+            string[] aps5 = apNum5.Split(bun5);
+            볼트리볼버유저누적AP.Text = totalap(data, aps5);
+
+            int end = Convert.ToInt32(볼트리볼버선택AP.Text) - Convert.ToInt32(볼트리볼버유저누적AP.Text);
+            볼트리볼버최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 스핀스매시누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)스핀스매시누적AP.SelectedItem;
+
+            char[] bun6 = { };
+            string apNum6 = "0 0 90 260 480 750 1070 2030 3110 4310 5630";
+            string[] aps6 = apNum6.Split(bun6);
+            스핀스매시유저누적AP.Text = totalap(data, aps6);
+
+            int end = Convert.ToInt32(스핀스매시선택AP.Text) - Convert.ToInt32(스핀스매시유저누적AP.Text);
+            스핀스매시최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 피어싱누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)피어싱누적AP.SelectedItem;
+            
+            char[] bun7 = { };
+            string apNum7 = "0 0 30 260 580 990 1490 2090 2890 3890 5090";
+            string[] aps7 = apNum7.Split(bun7);
+            피어싱유저누적AP.Text = totalap(data, aps7);
+
+            int end = Convert.ToInt32(피어싱선택AP.Text) - Convert.ToInt32(피어싱유저누적AP.Text);
+            피어싱최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 블렛6누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)블렛6누적AP.SelectedItem;
+
+            char[] bun8 = { };
+            string apNum8 = "0 0 75 400 825 1350 1975 2725 3525 4525 5725";
+            string[] aps8 = apNum8.Split(bun8);
+            블렛6유저누적AP.Text = totalap(data, aps8);
+
+            int end = Convert.ToInt32(블렛6선택AP.Text) - Convert.ToInt32(블렛6유저누적AP.Text);
+            블렛6최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 센세이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)센세이션누적AP.SelectedItem;
+
+            char[] bun9 = { };
+            string apNum9 = "0 0 30 80 150 240 350";
+            string[] aps9 = apNum9.Split(bun9);
+            센세이션유저누적AP.Text = totalap(data, aps9);
+
+            int end = Convert.ToInt32(센세이션선택AP.Text) - Convert.ToInt32(센세이션유저누적AP.Text);
+            센세이션최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 인사이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)인사이트누적AP.SelectedItem;
+
+            char[] bun10 = { };
+            string apNum10 = "0 0 30 80 150 240 350 950 1750 2750 3950";
+            string[] aps10 = apNum10.Split(bun10);
+            인사이트유저누적AP.Text = totalap(data, aps10);
+
+            int end = Convert.ToInt32(인사이트선택AP.Text) - Convert.ToInt32(인사이트유저누적AP.Text);
+            인사이트최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 핸드밤누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)핸드밤누적AP.SelectedItem;
+
+            char[] bun11 = { };
+            string apNum11 = "0 0 30 120 300 525 795 1395 2195 3195 4395";
+            string[] aps11 = apNum11.Split(bun11);
+            핸드밤유저누적AP.Text = totalap(data, aps11);
+
+            int end = Convert.ToInt32(핸드밤선택AP.Text) - Convert.ToInt32(핸드밤유저누적AP.Text);
+            핸드밤최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 밴드서포트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)밴드서포트누적AP.SelectedItem;
+
+            char[] bun12 = { };
+            string apNum12 = "0 0 30 120 240 390 570 1170 1970 2970 4170";
+            string[] aps12 = apNum12.Split(bun12);
+            밴드서포트유저누적AP.Text = totalap(data, aps12);
+
+            int end = Convert.ToInt32(밴드서포트선택AP.Text) - Convert.ToInt32(밴드서포트유저누적AP.Text);
+            밴드서포트최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 거스팅볼트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)거스팅볼트누적AP.SelectedItem;
+
+            char[] bun13 = { };
+            string apNum13 = "0 0 90 285 625 1150 1750 2500 3300 4300 5500";
+            string[] aps13 = apNum13.Split(bun13);
+            거스팅볼트유저누적AP.Text = totalap(data, aps13);
+
+            int end = Convert.ToInt32(거스팅볼트선택AP.Text) - Convert.ToInt32(거스팅볼트유저누적AP.Text);
+            거스팅볼트최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 아토믹누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)아토믹누적AP.SelectedItem;
+
+            char[] bun14 = { };
+            // Both sides of the subtraction come from this running table, so it must match the one
+            // in 아토믹AP선택_SelectedIndexChanged.
+            string apNum14 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
+            string[] aps14 = apNum14.Split(bun14);
+            아토믹유저누적AP.Text = totalap(data, aps14);
+
+            int end = Convert.ToInt32(아토믹선택AP.Text) - Convert.ToInt32(아토믹유저누적AP.Text);
+            아토믹최종AP.Text = Convert.ToString(end);
+        }
+
+        /// <summary>
+        /// The button recomputes the same training-group sum that the six skill TextChanged
+        /// handlers compute. All six boxes must hold integer text, or Convert.ToInt32 throws.
+        /// </summary>
+        private void 수련스킬AP계산_Click(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        /// <summary>
+        /// The grand total reads all six group boxes, so each of them must parse as an integer
+        /// whenever any group subtotal changes.
+        /// </summary>
+        private void 수련계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+                + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
+            총합계AP.Text = Convert.ToString(end);
+
+            // The overview label mirrors the subtotal after the grand total has been refreshed.
+            수련스킬AP한눈에보기.Text = 수련계열최종AP.Text;
+
+        }
+
+        /// <summary>
+        /// This formula is repeated in six training handlers and in the button. Adding or removing
+        /// a skill in this group means updating all seven copies.
+        /// </summary>
+        private void 메디테이션최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+
+        }
+
+        private void 지능개발최종AP_TextChanged(object sender, EventArgs e)
+        {
+                 int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 스톤스킨최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 근성훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 완력훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 민첩훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
+            수련계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 회복스킬AP계산_Click(object sender, EventArgs e)
+        {
+            // The recovery group sums seven boxes. The same formula appears here and in seven
+            // TextChanged handlers, so all eight must change together.
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        /// <summary>
+        /// Any change to the recovery subtotal also refreshes the grand total and the overview
+        /// label.
+        /// </summary>
+        private void 회복계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+               + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
+            총합계AP.Text = Convert.ToString(end);
+            회복계열AP한눈에보기.Text = 회복계열최종AP.Text;
+        }
+        private void 서서버티기최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 전투호흡최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + 
+                      Convert.ToInt32(스태최종AP.Text) + Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) +
+                      Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 캠파최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 행불최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 생명력최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 스태최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 생포최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+                       Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
+            회복계열최종AP.Text = Convert.ToString(end);
+        }
+
+        private void 장비스킬AP계산_Click(object sender, EventArgs e)
+        {
+            // The equipment group sums eight boxes. The same formula appears here and in eight
+            // TextChanged handlers, so all nine must change together.
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+
+        }
+        /// <summary>
+        /// Any change to the equipment subtotal also refreshes the grand total and the overview
+        /// label.
+        /// </summary>
+        private void 장비계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+               + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
+            총합계AP.Text = Convert.ToString(end);
+
+            장비계열AP한눈에보기.Text = 장비계열최종AP.Text;
+        }
+            private void 천옷최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 보조무기최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 보우최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 중갑최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 플레이트최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 크건최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 경갑최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+        private void 무게최종AP_TextChanged(object sender, EventArgs e)
+        {
+            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+                       Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
+            장비계열최종AP.Text = Convert.ToString(end);
+        }
+
+        
+
+        private void 메디테이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)메디테이션AP선택.SelectedItem;
+
+            char[] bun15 = { };
+            // Per-step cost table for this skill, seven entries long.
+            string apNum15 = "0 0 120 230 295 360 425";
+            string[] aps15 = apNum15.Split(bun15);
+
+            char[] bun16 = { };
+            // Running sum of the table above: 120, 120+230=350, 350+295=645, 645+360=1005,
+            // 1005+425=1430.
+            string apNum16 = "0 0 120 350 645 1005 1430";
+            string[] aps16 = apNum16.Split(bun16);
+
+            메디테이션AP.Text = Selectap(data, aps15);
+            메디테이션선택AP.Text = totalap(data, aps16);
+            메디테이션누적AP.Enabled = true;
+
+            string data2 = (string)메디테이션누적AP.SelectedItem;
+            if (Convert.ToInt32(메디테이션유저누적AP.Text) == 0 || data2 != null)
+            {
+                int end = Convert.ToInt32(메디테이션선택AP.Text) - Convert.ToInt32(메디테이션유저누적AP.Text);
+                // Setting this text raises the box's TextChanged. 메디테이션최종AP_TextChanged then
+                // re-sums the training group, and 수련계열최종AP_TextChanged in turn updates the grand
+                // total.
+                메디테이션최종AP.Text = Convert.ToString(end);
+                if (메디테이션최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(메디테이션유저누적AP.Text) - Convert.ToInt32(메디테이션선택AP.Text);
+                    메디테이션최종AP.Text = Convert.ToString(end2);
+                }
+            }
+
+        }
+
+        private void 지능개발AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)지능개발AP선택.SelectedItem;
+
+            char[] bun17 = { };
+            // Fourteen entries. The same table is used for 근성훈련 and 민첩훈련, so an edit here has to
+            // be copied there.
+            string apNum17 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] aps17 = apNum17.Split(bun17);
+
+            char[] bun18 = { };
+            // Running sum of the table above: 30, 30+130=160, 160+170=330, 330+210=540,
+            // 540+250=790, 790+960=1750, and so on up to 8590+1920=10510.
+            string apNum18 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] aps18 = apNum18.Split(bun18);
+
+            지능개발AP.Text = Selectap(data, aps17);
+            지능개발선택AP.Text = totalap(data, aps18);
+            지능개발누적AP.Enabled = true;
+
+            string data2 = (string)지능개발누적AP.SelectedItem;
+            // The reached total is read from 지능훈련유저누적AP, while the target comes from 지능개발선택AP.
+            if (Convert.ToInt32(지능훈련유저누적AP.Text) == 0 || data2 != null)
+            {
+                int end = Convert.ToInt32(지능개발선택AP.Text) - Convert.ToInt32(지능훈련유저누적AP.Text);
+                지능개발최종AP.Text = Convert.ToString(end);
+                if (지능개발최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(지능훈련유저누적AP.Text) - Convert.ToInt32(지능개발선택AP.Text);
+                    지능개발최종AP.Text = Convert.ToString(end2);
+                }
+            }
+        }
+
+        private void 완력훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)완력훈련AP선택.SelectedItem;
+
+            char[] bun19 = { };
+            // The first steps differ from the 지능개발 table (90, 170, 220, ...). From 960 onward the
+            // steps are the same.
+            string apNum19 = "0 0 90 170 220 270 320 960 1080 1200 1320 1520 1720 1920";
+            string[] aps19 = apNum19.Split(bun19);
+
+            char[] bun20 = { };
+            // Running sum of the table above: 90, 90+170=260, 260+220=480, 480+270=750, and so on
+            // up to 8870+1920=10790.
+            string apNum20 = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
+            string[] aps20 = apNum20.Split(bun20);
+
+            완력훈련AP.Text = Selectap(data, aps19);
+            완력훈련선택AP.Text = totalap(data, aps20);
+            완력훈련누적AP.Enabled = true;
+
+            string data2 = (string)완력훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(완력훈련유저누적AP.Text) == 0 || data2 != null)
+            {
+                int end = Convert.ToInt32(완력훈련선택AP.Text) - Convert.ToInt32(완력훈련유저누적AP.Text);
+                완력훈련최종AP.Text = Convert.ToString(end);
+                if (완력훈련최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(완력훈련유저누적AP.Text) - Convert.ToInt32(완력훈련선택AP.Text);
+                    완력훈련최종AP.Text = Convert.ToString(end2);
+                }
+            }
+        }
+
+        private void 근성훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)근성훈련AP선택.SelectedItem;
+
+            char[] bun21 = { };
+            // This is identical to the 지능개발 cost table.
+            string apNum21 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] aps21 = apNum21.Split(bun21);
+
+            char[] bun22 = { };
+            // This is identical to the 지능개발 running table. For example, 790+960=1750.
+            string apNum22 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] aps22 = apNum22.Split(bun22);
+
+            근성훈련AP.Text = Selectap(data, aps21);
+            근성훈련선택AP.Text = totalap(data, aps22);
+            근성훈련누적AP.Enabled = true;
+
+            string data2 = (string)근성훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(근성훈련유저누적AP.Text) == 0 || data2 != null)
+            {
+                int end = Convert.ToInt32(근성훈련선택AP.Text) - Convert.ToInt32(근성훈련유저누적AP.Text);
+                근성훈련최종AP.Text = Convert.ToString(end);
+                if (근성훈련최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(근성훈련유저누적AP.Text) - Convert.ToInt32(근성훈련선택AP.Text);
+                    근성훈련최종AP.Text = Convert.ToString(end2);
+                }
+            }
+
+
+        }
+
+        private void 민첩훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)민첩훈련AP선택.SelectedItem;
+
+            char[] bun23 = { };
+            // This is identical to the 지능개발 cost table.
+            string apNum23 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] aps23 = apNum23.Split(bun23);
+
+            char[] bun24 = { };
+            // This is identical to the 지능개발 running table.
+            string apNum24 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] aps24 = apNum24.Split(bun24);
+
+            민첩훈련AP.Text = Selectap(data, aps23);
+            민첩훈련선택AP.Text = totalap(data, aps24);
+            민첩훈련누적AP.Enabled = true;
+
+            string data2 = (string)민첩훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(민첩훈련유저누적AP.Text) == 0 || data2 != null)
+            {
+                int end = Convert.ToInt32(민첩훈련선택AP.Text) - Convert.ToInt32(민첩훈련유저누적AP.Text);
+                민첩훈련최종AP.Text = Convert.ToString(end);
+
+
+                if (민첩훈련최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(민첩훈련유저누적AP.Text) - Convert.ToInt32(민첩훈련선택AP.Text);
+                    민첩훈련최종AP.Text = Convert.ToString(end2);
+                }
+            }
+
+        }
+
+        private void 스톤스킨AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string data = (string)스톤스킨AP선택.SelectedItem;
+
+            char[] bun25 = { };
+            // After the two zero entries, each step costs 20 more than the one before: 30, 50, 70,
+            // and so on up to 190.
+            string apNum25 = "0 0 30 50 70 90 110 130 150 170 190";
+            string[] aps25 = apNum25.Split(bun25);
+
+            char[] bun26 = { };
+            // Running sum of the table above: 30, 30+50=80, 80+70=150, 150+90=240, and so on up to
+            // 800+190=990.
+            string apNum26 = "0 0 30 80 150 240 350 480 630 800 990";
+            string[] aps26 = apNum26.Split(bun26);
+
+            스톤스킨AP.Text = Selectap(data, aps25);
+            스톤스킨선택AP.Text = totalap(data, aps26);
+            스톤스킨누적AP.Enabled = true;
+
+            string data2 = (string)스톤스킨누적AP.SelectedItem;
+            if (Convert.ToInt32(스톤스킨유저누적AP.Text) == 0 || data2 != null)
+            {
+                // Same rule as the other skills: the result goes negative when the reached total
+                // is above the target, and the training subtotal adds it unchanged.
+                int end = Convert.ToInt32(스톤스킨선택AP.Text) - Convert.ToInt32(스톤스킨유저누적AP.Text);
+                스톤스킨최종AP.Text = Convert.ToString(end);
+                if (스톤스킨최종AP.Text == "0" && end == 0)
+                {
+                    int end2 = Convert.ToInt32(스톤스킨유저누적AP.Text) - Convert.ToInt32(스톤스킨선택AP.Text);
+                    스톤스킨최종AP.Text = Convert.ToString(end2);
+                }
+            }
+
+        }
+
+        
+    }
+}
