@@ -152,7 +152,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
 			int 스킬3 = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
 + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text) + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text) + Convert.ToInt32(거스팅볼트최종AP.Text)
-+ Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text);
++ Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text) + Convert.ToInt32(핸드밤최종AP.Text);
 			크로스건계열최종AP.Text = Convert.ToString(스킬3);
 
 			int 스킬4 = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)
@@ -304,7 +304,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
 			int 스킬3 = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
 + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text) + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text) + Convert.ToInt32(거스팅볼트최종AP.Text)
-+ Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text);
++ Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text) + Convert.ToInt32(핸드밤최종AP.Text);
 			크로스건계열최종AP.Text = Convert.ToString(스킬3);
 
 			int 스킬4 = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)

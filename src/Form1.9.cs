@@ -796,7 +796,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             this.크건누적AP.DropDownStyle = ComboBoxStyle.DropDownList;
             this.크건누적AP.Enabled = false;
             this.크건누적AP.FormattingEnabled = true;
-            this.크건누적AP.Items.AddRange(new object[] { "0 ", "30 ", "120 ", "240 ", "390 ", "570 ", "930 ", "1470 ", "2190 ", "3090" });
+            this.크건누적AP.Items.AddRange(new object[] { "0", "F", "E", "D", "C", "B", "A", "9", "8", "7", "6" });
             this.크건누적AP.Location = new System.Drawing.Point(0x2a0, 0x217);
             this.크건누적AP.Name = "크건누적AP";
             this.크건누적AP.Size = new System.Drawing.Size(0x3d, 20);
@@ -914,7 +914,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             this.보우누적AP.DropDownStyle = ComboBoxStyle.DropDownList;
             this.보우누적AP.Enabled = false;
             this.보우누적AP.FormattingEnabled = true;
-            this.보우누적AP.Items.AddRange(new object[] { "0 ", "30 ", "120 ", "240 ", "390 ", "570 ", "930 ", "1470 ", "2190 ", "3090" });
+            this.보우누적AP.Items.AddRange(new object[] { "0", "F", "E", "D", "C", "B", "A", "9", "8", "7", "6" });
             this.보우누적AP.Location = new System.Drawing.Point(0xf7, 0x217);
             this.보우누적AP.Name = "보우누적AP";
             this.보우누적AP.Size = new System.Drawing.Size(0x3b, 20);
