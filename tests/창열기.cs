@@ -40,6 +40,16 @@ namespace ApCalculator.Tests
             상자.SelectedIndex = 상자.FindStringExact(항목);
         }
 
+        /// <summary>Shows the button's tab, as a user must, then clicks it.</summary>
+        public void 누르기(string 이름)
+        {
+            var 버튼 = 찾기<Button>(이름);
+            var 탭 = 버튼.Parent as TabPage;
+            if (탭 != null)
+                찾기<TabControl>("tabControl1").SelectedTab = 탭;
+            버튼.PerformClick();
+        }
+
         /// <summary>Raises a protected event method such as OnClick on a control or the timer.</summary>
         public static void 일으키기(object 대상, string 메서드, EventArgs 인자)
         {
