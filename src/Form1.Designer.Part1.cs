@@ -1885,9 +1885,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button471
             // 
-            this.button471.Location = new System.Drawing.Point(12, 135);
+            this.button471.Location = new System.Drawing.Point(12, 131);
             this.button471.Name = "button471";
-            this.button471.Size = new System.Drawing.Size(90, 19);
+            this.button471.Size = new System.Drawing.Size(90, 23);
             this.button471.TabIndex = 1052;
             this.button471.Text = "공통스킬";
             this.button471.UseVisualStyleBackColor = true;
@@ -1904,9 +1904,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button472
             // 
-            this.button472.Location = new System.Drawing.Point(112, 135);
+            this.button472.Location = new System.Drawing.Point(112, 131);
             this.button472.Name = "button472";
-            this.button472.Size = new System.Drawing.Size(90, 19);
+            this.button472.Size = new System.Drawing.Size(90, 23);
             this.button472.TabIndex = 1054;
             this.button472.Text = "보우계열";
             this.button472.UseVisualStyleBackColor = true;
@@ -1923,9 +1923,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button473
             // 
-            this.button473.Location = new System.Drawing.Point(212, 135);
+            this.button473.Location = new System.Drawing.Point(212, 131);
             this.button473.Name = "button473";
-            this.button473.Size = new System.Drawing.Size(90, 19);
+            this.button473.Size = new System.Drawing.Size(90, 23);
             this.button473.TabIndex = 1056;
             this.button473.Text = "크건계열";
             this.button473.UseVisualStyleBackColor = true;
@@ -1942,9 +1942,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button474
             // 
-            this.button474.Location = new System.Drawing.Point(312, 135);
+            this.button474.Location = new System.Drawing.Point(312, 131);
             this.button474.Name = "button474";
-            this.button474.Size = new System.Drawing.Size(90, 19);
+            this.button474.Size = new System.Drawing.Size(90, 23);
             this.button474.TabIndex = 1058;
             this.button474.Text = "수련스킬";
             this.button474.UseVisualStyleBackColor = true;
@@ -1961,9 +1961,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button475
             // 
-            this.button475.Location = new System.Drawing.Point(412, 135);
+            this.button475.Location = new System.Drawing.Point(412, 131);
             this.button475.Name = "button475";
-            this.button475.Size = new System.Drawing.Size(90, 19);
+            this.button475.Size = new System.Drawing.Size(90, 23);
             this.button475.TabIndex = 1060;
             this.button475.Text = "회복계열";
             this.button475.UseVisualStyleBackColor = true;
@@ -1980,9 +1980,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // 
             // button476
             // 
-            this.button476.Location = new System.Drawing.Point(512, 135);
+            this.button476.Location = new System.Drawing.Point(512, 131);
             this.button476.Name = "button476";
-            this.button476.Size = new System.Drawing.Size(90, 19);
+            this.button476.Size = new System.Drawing.Size(90, 23);
             this.button476.TabIndex = 1062;
             this.button476.Text = "장비계열";
             this.button476.UseVisualStyleBackColor = true;
