@@ -514,7 +514,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             char[] 공백1 = { };
             // Must stay identical to the table in 무게누적AP_SelectedIndexChanged.
-            string 누적AP = "0 0 30 160 330 540 790 1750 2820 4030 5350";
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
             string[] 누적AP문자 = 누적AP.Split(공백1);
 
             무게AP.Text = Selectap(selectitem, 필요AP문자);
@@ -976,7 +976,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
 
             char[] 공백 = { };
-            string 필요AP = "0 0 30 160 330 540 790 1750 2820 4030 5350";
+            string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
             string[] 필요AP문자 = 필요AP.Split(공백);
 
             무게유저누적AP.Text = totalap(현재값, 필요AP문자);

@@ -11,6 +11,7 @@ namespace ApCalculator.Tests
         [InlineData("와이어", "와이어회피선택AP", "와이어회피누적AP", "C", "320", "630", "E", "100", "530")]
         [InlineData("볼트리볼버", "볼트리볼버선택AP", "볼트리볼버누적AP", "D", "50", "80", "F", "0", "80")]
         [InlineData("서서버티기", "서서버티기선택AP", "서서버티기누적AP", "9", "130", "480", "D", "80", "400")]
+        [InlineData("무게", "무게선택AP", "무게누적AP", "8", "1080", "2830", "8", "2830", "0")]
         public void 목표와_도달_랭크로_남은AP를_계산한다(string 스킬, string 목표누적칸, string 도달상자, string 목표, string 단계AP,
             string 목표누적AP, string 도달, string 도달누적AP, string 남은AP)
         {
