@@ -57,13 +57,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         //로고 영역
         private void 로고영역_MouseMove(object sender, MouseEventArgs e)
         {
-            // Control.MousePosition is in screen coordinates. The 1090 and 110 limits are
-            // therefore measured from the screen's top-left corner, and whether they hit the logo
-            // depends on where the window sits.
-            Point aa = MousePosition;
+            // Control.MousePosition is in screen coordinates; PointToClient measures the 1090 and
+            // 110 limits from the window's top-left corner, wherever the window sits.
+            Point aa = PointToClient(MousePosition);
             if (aa.X >= 1090)
             {
-                if (MousePosition.Y <= 110)
+                if (aa.Y <= 110)
                 {
                     // Parks the notice at X = 430 with the timer stopped, so the hint stays still
                     // while the pointer is in that corner. MouseLeave restarts scrolling and puts

@@ -79,7 +79,9 @@ namespace ApCalculator.Tests
             {
                 var 안내 = 창.찾기<Label>("스크린세이버텍스트");
                 var 로고 = 창.찾기<PictureBox>("로고영역");
-                Cursor.Position = new Point(1200, 50);
+                창.폼.Location = new Point(60, 240);
+                Application.DoEvents();
+                Cursor.Position = 로고.PointToScreen(new Point(10, 10));
                 Application.DoEvents();
                 창열기.일으키기(로고, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
                 Assert.Equal("로고 클릭시 마영전 홈피로 이동", 안내.Text);
