@@ -78,7 +78,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 			서서버티기누적AP.SelectedIndex = 서서버티기누적AP.FindStringExact("0");
 			행불AP선택.SelectedIndex = 행불AP선택.FindStringExact("E");
 			행불누적AP.SelectedIndex = 행불누적AP.FindStringExact("0");
-			전투호흡AP선택.SelectedIndex = 무빙샷AP선택.FindStringExact("A");
+			전투호흡AP선택.SelectedIndex = 전투호흡AP선택.FindStringExact("A");
 			전투호흡누적AP.SelectedIndex = 전투호흡누적AP.FindStringExact("0");
 			생명력AP선택.SelectedIndex = 생명력AP선택.FindStringExact("F");
 			생명력누적AP.SelectedIndex = 생명력누적AP.FindStringExact("0");
@@ -237,7 +237,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 			서서버티기누적AP.SelectedIndex = 서서버티기누적AP.FindStringExact("0");
 			행불AP선택.SelectedIndex = 행불AP선택.FindStringExact("6");
 			행불누적AP.SelectedIndex = 행불누적AP.FindStringExact("0");
-			전투호흡AP선택.SelectedIndex = 무빙샷AP선택.FindStringExact("A");
+			전투호흡AP선택.SelectedIndex = 전투호흡AP선택.FindStringExact("A");
 			전투호흡누적AP.SelectedIndex = 전투호흡누적AP.FindStringExact("0");
 			생명력AP선택.SelectedIndex = 생명력AP선택.FindStringExact("F");
 			생명력누적AP.SelectedIndex = 생명력누적AP.FindStringExact("0");
