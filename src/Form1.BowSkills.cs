@@ -96,17 +96,17 @@ private void 무빙샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
  string a = (string)무빙샷AP선택.SelectedItem;
 
  //선택한 강화 지점까지 읽어들이가 나온 숫자
- char[] cr = new char[0]; string str; string[] arr;
- // Split with an empty separator array splits on whitespace, so this gives one string per entry,
+ string str; string[] arr;
+ // Split with no separator splits on whitespace, so this gives one string per entry,
  // seven here.
- str = "0 0 90 170 220 270 320"; arr = str.Split(cr);
+ str = "0 0 90 170 220 270 320"; arr = str.Split();
 
  //총합 숫자(현재강화도포함)
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Running sum of the per-level table above: 90, 90+170=260, 260+220=480, 480+270=750,
  // 750+320=1070. If either table changes, update the other and the copy in the current-level
  // handler too, or the totals drift apart.
- str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split(cr1);
+ str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
  무빙샷AP.Text = Selectap(a, arr);
  무빙샷선택AP.Text = totalap(a, arr1);
@@ -141,8 +141,8 @@ private void 무빙샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
  string k = (string)무빙샷누적AP.SelectedItem;
 
  //선택한 강화 지점까지 읽어들이가 나온 숫자
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 260 480 750 1070"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
  // Only the running-sum table is read here, because spent points are a total, not a single step.
  무빙샷유저누적AP.Text = totalap(k, arr);
@@ -156,14 +156,14 @@ private void 속사AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
 string a = (string)속사AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Eleven entries, so this skill has more levels than 무빙샷.
- str = "0 0 30 90 150 210 270 320 960 1080 1200"; arr = str.Split(cr);
+ str = "0 0 30 90 150 210 270 320 960 1080 1200"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Running sum of the table above, for example 750+320=1070, then 1070+960=2030, then
  // 2030+1080=3110. The current-level handler below must hold the same string.
- str1 = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr1 = str1.Split(cr1);
+ str1 = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr1 = str1.Split();
 
  속사AP.Text = Selectap(a, arr);
  속사선택AP.Text = totalap(a, arr1);
@@ -190,8 +190,8 @@ private void 속사누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
  string k = (string)속사누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr = str.Split();
  
  속사유저누적AP.Text = totalap(k, arr);
 
@@ -202,13 +202,13 @@ private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
  string a = (string)고정샷AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Same per-level costs as 무빙샷.
- str = "0 0 90 170 220 270 320"; arr = str.Split(cr);
+ str = "0 0 90 170 220 270 320"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same running sum as 무빙샷, ending at 1070.
- str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split(cr1);
+ str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
  고정샷AP.Text = Selectap(a, arr);
  고정샷선택AP.Text = totalap(a, arr1);
@@ -232,8 +232,8 @@ private void 고정샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
  string k = (string)고정샷누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 260 480 750 1070"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
  고정샷유저누적AP.Text = totalap(k, arr);
 
@@ -244,14 +244,14 @@ private void 쓰러스트킥AP선택_SelectedIndexChanged(object sender, EventAr
 {
  string a = (string)쓰러스트킥AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // The per-level costs rise by 30 from 90 up to 180 before the jump to 320.
- str = "0 0 30 90 120 150 180 320 960 1080 1200"; arr = str.Split(cr);
+ str = "0 0 30 90 120 150 180 320 960 1080 1200"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Running sum of the table above: 30, 30+90=120, 120+120=240, 240+150=390, 390+180=570,
  // 570+320=890, 890+960=1850. The current-level handler repeats this string.
- str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split(cr1);
+ str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split();
 
  쓰러스트킥AP.Text = Selectap(a, arr);
  쓰러스트킥선택AP.Text = totalap(a, arr1);
@@ -275,8 +275,8 @@ private void 쓰러스트킥누적AP_SelectedIndexChanged(object sender, EventAr
 {
  string k = (string)쓰러스트킥누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split();
 
  쓰러스트킥유저누적AP.Text = totalap(k, arr);
 
@@ -287,13 +287,13 @@ private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
  string a = (string)스핀킥AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 170 220 270 320 960 1080 1200 1320"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 170 220 270 320 960 1080 1200 1320"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same first seven entries as the shorter six-step tables, extended by 1070+960=2030 up to
  // 4310+1320=5630. Keep it identical to the string in the current-level handler.
- str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split(cr1);
+ str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split();
 
  스핀킥AP.Text = Selectap(a, arr);
  스핀킥선택AP.Text = totalap(a, arr1);
@@ -317,8 +317,8 @@ private void 스핀킥누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
  string k = (string)스핀킥누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split();
 
  스핀킥유저누적AP.Text = totalap(k, arr);
 
@@ -329,13 +329,13 @@ private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
  string a = (string)밴딩샷AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Same per-level costs as 쓰러스트킥.
- str = "0 0 30 90 120 150 180 320 960 1080 1200"; arr = str.Split(cr);
+ str = "0 0 30 90 120 150 180 320 960 1080 1200"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same running sum as 쓰러스트킥. It must match the string in 밴딩샷누적AP_SelectedIndexChanged.
- str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split(cr1);
+ str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split();
 
  밴딩샷AP.Text = Selectap(a, arr);
  밴딩샷선택AP.Text = totalap(a, arr1);
@@ -359,8 +359,8 @@ private void 밴딩샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
  string k = (string)밴딩샷누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split();
 
  밴딩샷유저누적AP.Text = totalap(k, arr);
 
@@ -371,13 +371,13 @@ private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs 
 {
  string a = (string)매그넘샷AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 130 170 210 250 320 960 1080 1200"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 130 170 210 250 320 960 1080 1200"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Running sum of the table above: 30+130=160, 160+170=330, 330+210=540, 540+250=790,
  // 790+320=1110. The 마운팅 tables share these numbers.
- str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split(cr1);
+ str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split();
 
  매그넘샷AP.Text = Selectap(a, arr);
  매그넘샷선택AP.Text = totalap(a, arr1);
@@ -401,8 +401,8 @@ private void 매그넘샷누적AP_SelectedIndexChanged(object sender, EventArgs 
 {
  string k = (string)매그넘샷누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split();
 
  매그넘샷유저누적AP.Text = totalap(k, arr);
 
@@ -413,13 +413,13 @@ private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
  string a = (string)마운팅AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Same per-level costs as 매그넘샷.
- str = "0 0 30 130 170 210 250 320 960 1080 1200"; arr = str.Split(cr);
+ str = "0 0 30 130 170 210 250 320 960 1080 1200"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same running sum as 매그넘샷, ending at 4350.
- str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split(cr1);
+ str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split();
 
  마운팅AP.Text = Selectap(a, arr);
  마운팅선택AP.Text = totalap(a, arr1);
@@ -443,8 +443,8 @@ private void 마운팅누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
  string k = (string)마운팅누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split();
 
  마운팅유저누적AP.Text = totalap(k, arr);
 
@@ -456,13 +456,13 @@ private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventAr
 {
  string a = (string)서든플린치AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Same six-step costs as 무빙샷.
- str = "0 0 90 170 220 270 320"; arr = str.Split(cr);
+ str = "0 0 90 170 220 270 320"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same running sum as 무빙샷. It must match the string in 서든플린치누적AP_SelectedIndexChanged.
- str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split(cr1);
+ str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
  서든플린치AP.Text = Selectap(a, arr);
  서든플린치선택AP.Text = totalap(a, arr1);
@@ -486,8 +486,8 @@ private void 서든플린치누적AP_SelectedIndexChanged(object sender, EventAr
 {
  string k = (string)서든플린치누적AP.SelectedItem;
  
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 260 480 750 1070"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
  서든플린치유저누적AP.Text = totalap(k, arr);
 
@@ -498,13 +498,13 @@ private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventAr
 {
  string a = (string)애로우스톰AP선택.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
+ string str; string[] arr;
  // Same per-level costs as 스핀킥.
- str = "0 0 90 170 220 270 320 960 1080 1200 1320"; arr = str.Split(cr);
+ str = "0 0 90 170 220 270 320 960 1080 1200 1320"; arr = str.Split();
 
- char[] cr1 = new char[0]; string str1; string[] arr1;
+ string str1; string[] arr1;
  // Same running sum as 스핀킥, ending at 5630.
- str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split(cr1);
+ str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split();
 
  애로우스톰AP.Text = Selectap(a, arr);
  애로우스톰선택AP.Text = totalap(a, arr1);
@@ -528,8 +528,8 @@ private void 애로우스톰누적AP_SelectedIndexChanged(object sender, EventAr
 {
  string k = (string)애로우스톰누적AP.SelectedItem;
 
- char[] cr = new char[0]; string str; string[] arr;
- str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split(cr);
+ string str; string[] arr;
+ str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split();
 
  애로우스톰유저누적AP.Text = totalap(k, arr);
 

@@ -334,21 +334,18 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         private void 컴뱃AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             string ap = (string)컴뱃AP선택.SelectedItem;
-            char[] ch = new char[] { };
 
             // Per-rank cost, in Selectap's index order. The first two entries are 0, so ranks "0"
             // and "F" cost nothing.
             string P = "0 0 30 90 120 150 180 210 240 270 300 420 540 660";
-            // An empty separator array makes String.Split break on whitespace, so the single
+            // String.Split with no separator breaks on whitespace, so the single
             // spaces here yield one entry per rank.
-            string[] sspap = P.Split(ch);
-
-            char[] ch2 = new char[] { };
+            string[] sspap = P.Split();
 
             // Each entry is the previous one plus the matching per-rank cost in P, for example 120
             // + 120 = 240. Change both strings together.
             string total = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
-            string[] totalaps = total.Split(ch2);
+            string[] totalaps = total.Split();
 
             컴뱃AP.Text = Selectap(ap, sspap);
             컴뱃누적AP.Text = totalap(ap, totalaps);
@@ -384,12 +381,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string userap = (string)컴뱃현재AP.SelectedItem;
 
-            char[] ch1 = new char[] { }; ;
-
             // Must match the cumulative table in 컴뱃AP선택_SelectedIndexChanged. The remaining value
             // subtracts one from the other, so the two need the same scale.
             string userclass = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
-            string[] userap2 = userclass.Split(ch1);
+            string[] userap2 = userclass.Split();
 
             컴뱃유저누적AP.Text = totalap(userap, userap2);
 
@@ -403,17 +398,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
 
             string ap = (string)헤드샷AP선택.SelectedItem;
-            char[] ch = new char[] { };
 
             // Only 11 entries, at indexes 0 to 10, so ranks "0" through "6" are the only ones that
             // can be looked up. Ranks "5", "4" and "3" index past the end and throw.
             string P = "0 0 30 90 150 210 270 320 960 1080 1200";
-            string[] sspap = P.Split(ch);
-            char[] ch2 = new char[] { };
+            string[] sspap = P.Split();
 
             // Running sum of the row above, for example 750 + 320 = 1070 and 1070 + 960 = 2030.
             string total = "0 0 30 120 270 480 750 1070 2030 3110 4310";
-            string[] totalaps = total.Split(ch2);
+            string[] totalaps = total.Split();
 
 
             if (ap == "0")
@@ -449,11 +442,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string totl = (string)헤드샷현재AP.SelectedItem;
 
-            char[] ch1 = new char[] { }; ;
             // Must match the cumulative table in 헤드샷AP선택_SelectedIndexChanged.
             string userclass = "0 0 30 120 270 480 750 1070 2030 3110 4310";
 
-            string[] userap = userclass.Split(ch1);
+            string[] userap = userclass.Split();
 
             헤드샷유저누적AP.Text = totalap(totl, userap);
 
@@ -465,14 +457,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         private void 크리AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             string ap = (string)크리AP선택.SelectedItem;
-            char[] ch = new char[] { };
 
             string P = "0 0 30 130 170 210 250 310 390 490 610 800 1010 1250";
-            string[] sspap = P.Split(ch);
-            char[] ch2 = new char[] { };
+            string[] sspap = P.Split();
 
             string total = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
-            string[] totalaps = total.Split(ch2);
+            string[] totalaps = total.Split();
 
             크리AP.Text = Selectap(ap, sspap);
             크리누적AP.Text = totalap(ap, totalaps);
@@ -499,10 +489,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string totl = (string)크리현재AP.SelectedItem;
 
-            char[] ch1 = new char[] { }; ;
             string userclass = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
 
-            string[] userap = userclass.Split(ch1);
+            string[] userap = userclass.Split();
 
             크리유저누적AP.Text = totalap(totl, userap);
 
@@ -514,17 +503,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         private void 스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             string ap = (string)스매시AP선택.SelectedItem;
-            char[] ch = new char[] { };
 
             // Only 12 entries, at indexes 0 to 11, so lookups stop at rank "5". Ranks "4" and "3"
             // index past the end and throw.
             string P = "0 0 30 130 170 210 250 290 330 370 410 1010";
-            string[] sspap = P.Split(ch);
-            char[] ch2 = new char[] { };
+            string[] sspap = P.Split();
 
             // Running sum of the row above, for example 2190 + 1010 = 3200.
             string total = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
-            string[] totalaps = total.Split(ch2);
+            string[] totalaps = total.Split();
 
             스매시AP.Text = Selectap(ap, sspap);
             스매시누적AP.Text = totalap(ap, totalaps);
@@ -551,10 +538,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string totl = (string)스매시현재AP.SelectedItem;
 
-            char[] ch1 = new char[] { }; ;
             string userclass = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
 
-            string[] userap = userclass.Split(ch1);
+            string[] userap = userclass.Split();
 
             스매시유저누적AP.Text = totalap(totl, userap);
 
@@ -565,17 +551,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         private void 디펜스AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             string ap = (string)디펜스AP선택.SelectedItem;
-            char[] ch = new char[] { };
 
             // The first paid rank costs 120 here, not 30 as in the other common skills, so every
             // cumulative entry starts from 120.
             string P = "0 0 120 230 295 360 425 490 720 960 1080 1300 1520 1740";
-            string[] sspap = P.Split(ch);
-            char[] ch2 = new char[] { };
+            string[] sspap = P.Split();
 
             // Running sum of the row above, for example 120 + 230 = 350 and 350 + 295 = 645.
             string total = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
-            string[] totalaps = total.Split(ch2);
+            string[] totalaps = total.Split();
 
             디펜스AP.Text = Selectap(ap, sspap);
             디펜스누적AP.Text = totalap(ap, totalaps);
@@ -602,10 +586,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string totl = (string)디펜스현재AP.SelectedItem;
 
-            char[] ch1 = new char[] { }; ;
             string userclass = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
 
-            string[] userap = userclass.Split(ch1);
+            string[] userap = userclass.Split();
 
             디펜스유저누적AP.Text = totalap(totl, userap);
 

@@ -17,22 +17,20 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
 
 
-            // An empty separator array makes String.Split break on white-space, so each table
+            // String.Split with no separator breaks on whitespace, so each table
             // string becomes one entry per number. Keep exactly one space between numbers: two
             // spaces in a row give an empty entry, which shifts every later rank by one.
-            char[] 공백 = { };
             // Per-rank step costs. The first two entries are 0, and each later entry is the cost
             // of that one step. Only Selectap receives this table.
             string 필요AP = "0 0 30 50 70 90 110 130 150 170 190 290 390 490";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Running totals of the 필요AP entries. Each entry is the previous one plus the 필요AP
             // entry at the same position, e.g. 30 + 50 = 80, 80 + 70 = 150, 990 + 290 = 1280. The
             // same string appears in 서서버티기누적AP_SelectedIndexChanged. Both sides of the later
             // subtraction come from these two copies, so they must be edited together.
             string 누적AP = "0 0 30 80 150 240 350 480 630 800 990 1280 1670 2160";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
 
             // Both results are stored as text, and later steps parse them back with
@@ -77,15 +75,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)캠파AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 50 70 90 110";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 캠파누적AP_SelectedIndexChanged, e.g. 30 + 50 = 80,
             // 240 + 110 = 350.
             string 누적AP = "0 0 30 80 150 240 350";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             캠파AP.Text = Selectap(selectitem, 필요AP문자);
             캠파선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -117,15 +113,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)행불AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 130 170 210 250 290 330 370 410";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 행불누적AP_SelectedIndexChanged, e.g. 30 + 130 =
             // 160, 1780 + 410 = 2190.
             string 누적AP = "0 0 30 160 330 540 790 1080 1410 1780 2190";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
 
 
@@ -158,15 +152,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)전투호흡AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 960 1080 1200 1320 1520 1720 1920";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 전투호흡누적AP_SelectedIndexChanged. The step cost
             // rises sharply at the eighth entry: 570 + 960 = 1530.
             string 누적AP = "0 0 30 120 240 390 570 1530 2610 3810 5130 6650 8370 10290";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             전투호흡AP.Text = Selectap(selectitem, 필요AP문자);
             전투호흡선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -197,15 +189,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)생명력AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 90 170 220 270 320 370 420 470 520 770 1020 1270";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // This table starts at 90 rather than 30: 90 + 170 = 260, 260 + 220 = 480. Must stay
             // identical to the table in 생명력누적AP_SelectedIndexChanged.
             string 누적AP = "0 0 90 260 480 750 1070 1440 1860 2330 2850 3620 4640 5910";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             생명력AP.Text = Selectap(selectitem, 필요AP문자);
             생명력선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -236,15 +226,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)스태AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 90 170 220 270 320 420 520 620 720 920 1120 1320";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 스태누적AP_SelectedIndexChanged, e.g. 1070 + 420 =
             // 1490.
             string 누적AP = "0 0 90 260 480 750 1070 1490 2010 2630 3350 4270 5390 6710";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             스태AP.Text = Selectap(selectitem, 필요AP문자);
             스태선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -275,15 +263,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)생포AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 50 70 90 110 230 350 470 590 830 1070 1310";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 생포누적AP_SelectedIndexChanged, e.g. 350 + 230 =
             // 580.
             string 누적AP = "0 0 30 80 150 240 350 580 930 1400 1990 2820 3890 5200";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             생포AP.Text = Selectap(selectitem, 필요AP문자);
             생포선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -314,15 +300,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)천옷AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 360 540 720 900";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // The same pair of tables is used by the 중갑, 경갑, 보우 and 크건 handlers and by their 누적AP
             // handlers, e.g. 570 + 360 = 930. Change every copy together.
             string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             천옷AP.Text = Selectap(selectitem, 필요AP문자);
             천옷선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -352,13 +336,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string selectitem = (string)중갑AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 360 540 720 900";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             중갑AP.Text = Selectap(selectitem, 필요AP문자);
             중갑선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -392,13 +374,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)경갑AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 360 540 720 900";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             경갑AP.Text = Selectap(selectitem, 필요AP문자);
             경갑선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -431,15 +411,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)보조무기AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 290 570 1254";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 보조무기누적AP_SelectedIndexChanged: 290 + 570 = 860,
             // 860 + 1254 = 2114.
             string 누적AP = "0 0 290 860 2114";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             보조무기AP.Text = Selectap(selectitem, 필요AP문자);
             보조무기선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -470,15 +448,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)플레이트AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 130 170 210 250 500 750 1000 1250";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 플레이트누적AP_SelectedIndexChanged, e.g. 790 + 500 =
             // 1290.
             string 누적AP = "0 0 30 160 330 540 790 1290 2040 3040 4290";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             플레이트AP.Text = Selectap(selectitem, 필요AP문자);
             플레이트선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -508,14 +484,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string selectitem = (string)무게AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 130 170 210 250 960 1080 1200 1320";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             // Must stay identical to the table in 무게누적AP_SelectedIndexChanged.
             string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             무게AP.Text = Selectap(selectitem, 필요AP문자);
             무게선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -545,13 +519,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)보우AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 360 540 720 900";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             보우AP.Text = Selectap(selectitem, 필요AP문자);
             보우선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -581,13 +553,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             string selectitem = (string)크건AP선택.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 90 120 150 180 360 540 720 900";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
-            char[] 공백1 = { };
             string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 누적AP문자 = 누적AP.Split(공백1);
+            string[] 누적AP문자 = 누적AP.Split();
 
             크건AP.Text = Selectap(selectitem, 필요AP문자);
             크건선택AP.Text = totalap(selectitem, 누적AP문자);
@@ -621,9 +591,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)메디테이션누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 120 350 645 1005 1430";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Written before the subtraction, because the next line reads this label back.
             메디테이션유저누적AP.Text = totalap(현재값, 필요AP문자);
@@ -643,9 +612,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)지능개발누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             지능훈련유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -665,9 +633,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)완력훈련누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             완력훈련유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -686,9 +653,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)근성훈련누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             근성훈련유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -708,9 +674,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)민첩훈련누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             민첩훈련유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -731,9 +696,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 현재값 = (string)스톤스킨누적AP.SelectedItem;
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 80 150 240 350 480 630 800 990";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             스톤스킨유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -751,9 +715,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)서서버티기누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 80 150 240 350 480 630 800 990 1280 1670 2160";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             // The reached total is written to the label first, because the next line reads it back
             // from that label's text rather than from a local value.
@@ -777,9 +740,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)캠파누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 80 150 240 350";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             캠파유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -795,9 +757,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)행불누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1080 1410 1780 2190";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             행불유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -813,9 +774,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)전투호흡누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 1530 2610 3810 5130 6650 8370 10290";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             전투호흡유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -831,9 +791,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)생명력누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 90 260 480 750 1070 1440 1860 2330 2850 3620 4640 5910";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             생명력유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -850,9 +809,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)스태누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 90 260 480 750 1070 1490 2010 2630 3350 4270 5390 6710";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             스태유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -868,9 +826,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)생포누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 80 150 240 350 580 930 1400 1990 2820 3890 5200";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             생포유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -887,9 +844,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)천옷누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             천옷유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -904,9 +860,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)중갑누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             중갑유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -920,9 +875,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)경갑누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             경갑유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -938,9 +892,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)보조무기누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 290 860 2114";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             보조무기유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -957,9 +910,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)플레이트누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1290 2040 3040 4290";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             플레이트유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -975,9 +927,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)무게누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             무게유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -990,9 +941,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)보우누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             보우유저누적AP.Text = totalap(현재값, 필요AP문자);
 
@@ -1005,9 +955,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 현재값 = (string)크건누적AP.SelectedItem;
 
 
-            char[] 공백 = { };
             string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split(공백);
+            string[] 필요AP문자 = 필요AP.Split();
 
             크건유저누적AP.Text = totalap(현재값, 필요AP문자);
 

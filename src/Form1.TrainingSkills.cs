@@ -11,20 +11,18 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // selection the cast yields null.
             string data = (string)아토믹AP선택.SelectedItem;
 
-            // An empty separator array makes String.Split break on whitespace, so each table is a
+            // String.Split with no separator breaks on whitespace, so each table is a
             // space-separated list. No empty-entry option is passed, so a doubled space would add
             // an empty token and shift every later position.
-            char[] bun = { };
             // Per-step cost table. The first two entries are both 0.
             string apNum = "0 0 30 195 340 525 750 900 1050 1200 1350";
-            string[] aps = apNum.Split(bun);
+            string[] aps = apNum.Split();
 
-            char[] bun2 = { };
             // Running sum of the cost table above: 0, 0, 30, 30+195=225, 225+340=565, and so on up
             // to 4990+1350=6340. Changing one table means changing the other, and the table in
             // 아토믹누적AP_SelectedIndexChanged must stay identical to this one.
             string apNum2 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
-            string[] aps2 = apNum2.Split(bun2);
+            string[] aps2 = apNum2.Split();
 
             // Both boxes are filled before the subtraction below reads 아토믹선택AP, so the remaining
             // value is always computed from the new target.
@@ -65,11 +63,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)리로드누적AP.SelectedItem;
 
-            char[] bun3 = { };
             // The entries only rise, so target entry minus reached entry is what remains. For
             // example, 240 - 120 = 120.
             string apNum3 = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] aps3 = apNum3.Split(bun3);
+            string[] aps3 = apNum3.Split();
             리로드유저누적AP.Text = totalap(data, aps3);
 
             // This is negative when the reached total exceeds the target total.
@@ -81,9 +78,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)할로우샷누적AP.SelectedItem;
 
-            char[] bun4 = { };
             string apNum4 = "0 0 60 320 660 1080 1580 2180 2980 3980 5180";
-            string[] aps4 = apNum4.Split(bun4);
+            string[] aps4 = apNum4.Split();
             할로우샷유저누적AP.Text = totalap(data, aps4);
 
             int end = Convert.ToInt32(할로우샷선택AP.Text) - Convert.ToInt32(할로우샷유저누적AP.Text);
@@ -94,9 +90,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)볼트리볼버누적AP.SelectedItem;
 
-            char[] bun5 = { };
             string apNum5 = "0 0 30 80";
-            string[] aps5 = apNum5.Split(bun5);
+            string[] aps5 = apNum5.Split();
             볼트리볼버유저누적AP.Text = totalap(data, aps5);
 
             int end = Convert.ToInt32(볼트리볼버선택AP.Text) - Convert.ToInt32(볼트리볼버유저누적AP.Text);
@@ -107,9 +102,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)스핀스매시누적AP.SelectedItem;
 
-            char[] bun6 = { };
             string apNum6 = "0 0 90 260 480 750 1070 2030 3110 4310 5630";
-            string[] aps6 = apNum6.Split(bun6);
+            string[] aps6 = apNum6.Split();
             스핀스매시유저누적AP.Text = totalap(data, aps6);
 
             int end = Convert.ToInt32(스핀스매시선택AP.Text) - Convert.ToInt32(스핀스매시유저누적AP.Text);
@@ -120,9 +114,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)피어싱누적AP.SelectedItem;
             
-            char[] bun7 = { };
             string apNum7 = "0 0 30 260 580 990 1490 2090 2890 3890 5090";
-            string[] aps7 = apNum7.Split(bun7);
+            string[] aps7 = apNum7.Split();
             피어싱유저누적AP.Text = totalap(data, aps7);
 
             int end = Convert.ToInt32(피어싱선택AP.Text) - Convert.ToInt32(피어싱유저누적AP.Text);
@@ -133,9 +126,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)블렛6누적AP.SelectedItem;
 
-            char[] bun8 = { };
             string apNum8 = "0 0 75 400 825 1350 1975 2725 3525 4525 5725";
-            string[] aps8 = apNum8.Split(bun8);
+            string[] aps8 = apNum8.Split();
             블렛6유저누적AP.Text = totalap(data, aps8);
 
             int end = Convert.ToInt32(블렛6선택AP.Text) - Convert.ToInt32(블렛6유저누적AP.Text);
@@ -146,9 +138,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)센세이션누적AP.SelectedItem;
 
-            char[] bun9 = { };
             string apNum9 = "0 0 30 80 150 240 350";
-            string[] aps9 = apNum9.Split(bun9);
+            string[] aps9 = apNum9.Split();
             센세이션유저누적AP.Text = totalap(data, aps9);
 
             int end = Convert.ToInt32(센세이션선택AP.Text) - Convert.ToInt32(센세이션유저누적AP.Text);
@@ -159,9 +150,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)인사이트누적AP.SelectedItem;
 
-            char[] bun10 = { };
             string apNum10 = "0 0 30 80 150 240 350 950 1750 2750 3950";
-            string[] aps10 = apNum10.Split(bun10);
+            string[] aps10 = apNum10.Split();
             인사이트유저누적AP.Text = totalap(data, aps10);
 
             int end = Convert.ToInt32(인사이트선택AP.Text) - Convert.ToInt32(인사이트유저누적AP.Text);
@@ -172,9 +162,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)핸드밤누적AP.SelectedItem;
 
-            char[] bun11 = { };
             string apNum11 = "0 0 30 120 300 525 795 1395 2195 3195 4395";
-            string[] aps11 = apNum11.Split(bun11);
+            string[] aps11 = apNum11.Split();
             핸드밤유저누적AP.Text = totalap(data, aps11);
 
             int end = Convert.ToInt32(핸드밤선택AP.Text) - Convert.ToInt32(핸드밤유저누적AP.Text);
@@ -185,9 +174,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)밴드서포트누적AP.SelectedItem;
 
-            char[] bun12 = { };
             string apNum12 = "0 0 30 120 240 390 570 1170 1970 2970 4170";
-            string[] aps12 = apNum12.Split(bun12);
+            string[] aps12 = apNum12.Split();
             밴드서포트유저누적AP.Text = totalap(data, aps12);
 
             int end = Convert.ToInt32(밴드서포트선택AP.Text) - Convert.ToInt32(밴드서포트유저누적AP.Text);
@@ -198,9 +186,8 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)거스팅볼트누적AP.SelectedItem;
 
-            char[] bun13 = { };
             string apNum13 = "0 0 90 285 625 1150 1750 2500 3300 4300 5500";
-            string[] aps13 = apNum13.Split(bun13);
+            string[] aps13 = apNum13.Split();
             거스팅볼트유저누적AP.Text = totalap(data, aps13);
 
             int end = Convert.ToInt32(거스팅볼트선택AP.Text) - Convert.ToInt32(거스팅볼트유저누적AP.Text);
@@ -211,11 +198,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)아토믹누적AP.SelectedItem;
 
-            char[] bun14 = { };
             // Both sides of the subtraction come from this running table, so it must match the one
             // in 아토믹AP선택_SelectedIndexChanged.
             string apNum14 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
-            string[] aps14 = apNum14.Split(bun14);
+            string[] aps14 = apNum14.Split();
             아토믹유저누적AP.Text = totalap(data, aps14);
 
             int end = Convert.ToInt32(아토믹선택AP.Text) - Convert.ToInt32(아토믹유저누적AP.Text);
@@ -434,16 +420,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)메디테이션AP선택.SelectedItem;
 
-            char[] bun15 = { };
             // Per-step cost table for this skill, seven entries long.
             string apNum15 = "0 0 120 230 295 360 425";
-            string[] aps15 = apNum15.Split(bun15);
+            string[] aps15 = apNum15.Split();
 
-            char[] bun16 = { };
             // Running sum of the table above: 120, 120+230=350, 350+295=645, 645+360=1005,
             // 1005+425=1430.
             string apNum16 = "0 0 120 350 645 1005 1430";
-            string[] aps16 = apNum16.Split(bun16);
+            string[] aps16 = apNum16.Split();
 
             메디테이션AP.Text = Selectap(data, aps15);
             메디테이션선택AP.Text = totalap(data, aps16);
@@ -470,17 +454,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)지능개발AP선택.SelectedItem;
 
-            char[] bun17 = { };
             // Fourteen entries. The same table is used for 근성훈련 and 민첩훈련, so an edit here has to
             // be copied there.
             string apNum17 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps17 = apNum17.Split(bun17);
+            string[] aps17 = apNum17.Split();
 
-            char[] bun18 = { };
             // Running sum of the table above: 30, 30+130=160, 160+170=330, 330+210=540,
             // 540+250=790, 790+960=1750, and so on up to 8590+1920=10510.
             string apNum18 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps18 = apNum18.Split(bun18);
+            string[] aps18 = apNum18.Split();
 
             지능개발AP.Text = Selectap(data, aps17);
             지능개발선택AP.Text = totalap(data, aps18);
@@ -504,17 +486,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)완력훈련AP선택.SelectedItem;
 
-            char[] bun19 = { };
             // The first steps differ from the 지능개발 table (90, 170, 220, ...). From 960 onward the
             // steps are the same.
             string apNum19 = "0 0 90 170 220 270 320 960 1080 1200 1320 1520 1720 1920";
-            string[] aps19 = apNum19.Split(bun19);
+            string[] aps19 = apNum19.Split();
 
-            char[] bun20 = { };
             // Running sum of the table above: 90, 90+170=260, 260+220=480, 480+270=750, and so on
             // up to 8870+1920=10790.
             string apNum20 = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
-            string[] aps20 = apNum20.Split(bun20);
+            string[] aps20 = apNum20.Split();
 
             완력훈련AP.Text = Selectap(data, aps19);
             완력훈련선택AP.Text = totalap(data, aps20);
@@ -537,15 +517,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)근성훈련AP선택.SelectedItem;
 
-            char[] bun21 = { };
             // This is identical to the 지능개발 cost table.
             string apNum21 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps21 = apNum21.Split(bun21);
+            string[] aps21 = apNum21.Split();
 
-            char[] bun22 = { };
             // This is identical to the 지능개발 running table. For example, 790+960=1750.
             string apNum22 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps22 = apNum22.Split(bun22);
+            string[] aps22 = apNum22.Split();
 
             근성훈련AP.Text = Selectap(data, aps21);
             근성훈련선택AP.Text = totalap(data, aps22);
@@ -570,15 +548,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)민첩훈련AP선택.SelectedItem;
 
-            char[] bun23 = { };
             // This is identical to the 지능개발 cost table.
             string apNum23 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps23 = apNum23.Split(bun23);
+            string[] aps23 = apNum23.Split();
 
-            char[] bun24 = { };
             // This is identical to the 지능개발 running table.
             string apNum24 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps24 = apNum24.Split(bun24);
+            string[] aps24 = apNum24.Split();
 
             민첩훈련AP.Text = Selectap(data, aps23);
             민첩훈련선택AP.Text = totalap(data, aps24);
@@ -604,17 +580,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string data = (string)스톤스킨AP선택.SelectedItem;
 
-            char[] bun25 = { };
             // After the two zero entries, each step costs 20 more than the one before: 30, 50, 70,
             // and so on up to 190.
             string apNum25 = "0 0 30 50 70 90 110 130 150 170 190";
-            string[] aps25 = apNum25.Split(bun25);
+            string[] aps25 = apNum25.Split();
 
-            char[] bun26 = { };
             // Running sum of the table above: 30, 30+50=80, 80+70=150, 150+90=240, and so on up to
             // 800+190=990.
             string apNum26 = "0 0 30 80 150 240 350 480 630 800 990";
-            string[] aps26 = apNum26.Split(bun26);
+            string[] aps26 = apNum26.Split();
 
             스톤스킨AP.Text = Selectap(data, aps25);
             스톤스킨선택AP.Text = totalap(data, aps26);
