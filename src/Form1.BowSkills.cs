@@ -14,76 +14,76 @@ private void 속사최종AP_TextChanged(object sender, EventArgs e)
  // change, so the order in which fields update does not matter. Each field must hold integer text
  // whenever any one changes, because Convert.ToInt32 throws FormatException on empty or
  // non-numeric text.
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 쓰러스트킥최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 활변형최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 private void 밴딩샷최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 매그넘샷최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 private void 서든플린치최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 애로우스톰최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 멀티스나이핑최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 private void 듀얼링크최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 고정샷최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 스핀킥최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 private void 마운팅최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 private void 와이어회피최종AP_TextChanged(object sender, EventArgs e)
 {
- int a = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
- 보우계열최종AP.Text = Convert.ToString(a);
+ int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text) + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text) + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
+ 보우계열최종AP.Text = Convert.ToString(보우계열AP);
 }
 
 /// <summary>

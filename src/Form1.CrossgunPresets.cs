@@ -139,33 +139,33 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 			// Each group sum parses the text of the 최종AP labels. Text that is not a whole number
 			// throws FormatException. That ends the handler with every picker already changed but
 			// the group and overall totals still showing their previous values.
-			int 스킬1 = Convert.ToInt32(헤드샷최종AP.Text) + Convert.ToInt32(크리최종AP.Text) + Convert.ToInt32(컴뱃최종AP.Text) + Convert.ToInt32(스매시최종AP.Text) + Convert.ToInt32(디펜스최종AP.Text);
-			공통스킬최종AP.Text = Convert.ToString(스킬1);
+			int 공통스킬AP = Convert.ToInt32(헤드샷최종AP.Text) + Convert.ToInt32(크리최종AP.Text) + Convert.ToInt32(컴뱃최종AP.Text) + Convert.ToInt32(스매시최종AP.Text) + Convert.ToInt32(디펜스최종AP.Text);
+			공통스킬최종AP.Text = Convert.ToString(공통스킬AP);
 
 			// A skill added to a group must have its 최종AP label added to that group's sum both
 			// here and in 총카이최종투자_Click. Otherwise the two presets will total the group
 			// differently.
-			int 스킬2 = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text)
+			int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text)
 + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text)
 + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
-			보우계열최종AP.Text = Convert.ToString(스킬2);
+			보우계열최종AP.Text = Convert.ToString(보우계열AP);
 
-			int 스킬3 = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
+			int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
 + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text) + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text) + Convert.ToInt32(거스팅볼트최종AP.Text)
 + Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text) + Convert.ToInt32(핸드밤최종AP.Text);
-			크로스건계열최종AP.Text = Convert.ToString(스킬3);
+			크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
 
-			int 스킬4 = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)
+			int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)
 + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-			수련계열최종AP.Text = Convert.ToString(스킬4);
+			수련계열최종AP.Text = Convert.ToString(수련계열AP);
 
-			int 스킬5 = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text)
+			int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text)
 				+ Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-			회복계열최종AP.Text = Convert.ToString(스킬5);
+			회복계열최종AP.Text = Convert.ToString(회복계열AP);
 
-			int 스킬6 = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text)
+			int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text)
 				+ Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-			장비계열최종AP.Text = Convert.ToString(스킬6);
+			장비계열최종AP.Text = Convert.ToString(장비계열AP);
 
 			// The overall total re-reads the six group labels written just above, so those writes
 			// must come first. Converting an int to text and back gives the same number. For
@@ -294,30 +294,30 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
 			// These sums match those in 총카이최소투자_Click line for line; change both together so each
 			// preset totals the same fields.
-			int 스킬1 = Convert.ToInt32(헤드샷최종AP.Text) + Convert.ToInt32(크리최종AP.Text) + Convert.ToInt32(컴뱃최종AP.Text) + Convert.ToInt32(스매시최종AP.Text) + Convert.ToInt32(디펜스최종AP.Text);
-			공통스킬최종AP.Text = Convert.ToString(스킬1);
+			int 공통스킬AP = Convert.ToInt32(헤드샷최종AP.Text) + Convert.ToInt32(크리최종AP.Text) + Convert.ToInt32(컴뱃최종AP.Text) + Convert.ToInt32(스매시최종AP.Text) + Convert.ToInt32(디펜스최종AP.Text);
+			공통스킬최종AP.Text = Convert.ToString(공통스킬AP);
 
-			int 스킬2 = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text)
+			int 보우계열AP = Convert.ToInt32(무빙샷최종AP.Text) + Convert.ToInt32(속사최종AP.Text) + Convert.ToInt32(고정샷최종AP.Text) + Convert.ToInt32(쓰러스트킥최종AP.Text)
 + Convert.ToInt32(활변형최종AP.Text) + Convert.ToInt32(스핀킥최종AP.Text) + Convert.ToInt32(밴딩샷최종AP.Text) + Convert.ToInt32(매그넘샷최종AP.Text) + Convert.ToInt32(마운팅최종AP.Text) + Convert.ToInt32(서든플린치최종AP.Text)
 + Convert.ToInt32(애로우스톰최종AP.Text) + Convert.ToInt32(와이어회피최종AP.Text) + Convert.ToInt32(듀얼링크최종AP.Text) + Convert.ToInt32(멀티스나이핑최종AP.Text);
-			보우계열최종AP.Text = Convert.ToString(스킬2);
+			보우계열최종AP.Text = Convert.ToString(보우계열AP);
 
-			int 스킬3 = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
+			int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text) + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
 + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text) + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text) + Convert.ToInt32(거스팅볼트최종AP.Text)
 + Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text) + Convert.ToInt32(핸드밤최종AP.Text);
-			크로스건계열최종AP.Text = Convert.ToString(스킬3);
+			크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
 
-			int 스킬4 = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)
+			int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text) + Convert.ToInt32(근성훈련최종AP.Text)
 + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-			수련계열최종AP.Text = Convert.ToString(스킬4);
+			수련계열최종AP.Text = Convert.ToString(수련계열AP);
 
-			int 스킬5 = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text)
+			int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text)
 				+ Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-			회복계열최종AP.Text = Convert.ToString(스킬5);
+			회복계열최종AP.Text = Convert.ToString(회복계열AP);
 
-			int 스킬6 = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text)
+			int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text)
 + Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-			장비계열최종AP.Text = Convert.ToString(스킬6);
+			장비계열최종AP.Text = Convert.ToString(장비계열AP);
 
 			int 총합계 = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text) + Convert.ToInt32(장비계열최종AP.Text)
 				+ Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);

@@ -131,14 +131,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // Sums only the twelve crossgun skills; the 와이어회피, 듀얼링크 and 멀티스나이핑 finals are not part
             // of it. The same twelve terms are repeated in every 최종AP handler below, so a skill
             // added to this group has to be added to each sum.
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
                     + Convert.ToInt32(거스팅볼트최종AP.Text) + Convert.ToInt32(인사이트최종AP.Text) + Convert.ToInt32(아토믹최종AP.Text)
                     + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //크로스건계열 최종AP수정
@@ -147,11 +147,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // The overall total is rebuilt from all six group boxes whenever the crossgun group
             // changes. Each of those boxes must therefore hold integer text, even for groups that
             // were never touched.
-            int res = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text)
+            int 총합계 = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text)
                         + Convert.ToInt32(크로스건계열최종AP.Text) + Convert.ToInt32(장비계열최종AP.Text)
                         + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
 
-            총합계AP.Text = Convert.ToString(res);
+            총합계AP.Text = Convert.ToString(총합계);
             크건계열AP한눈에보기.Text = 크로스건계열최종AP.Text;
         }
 
@@ -160,7 +160,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             // Rebuilds the whole group sum from all twelve boxes instead of adjusting it by the
             // change, so the order in which skills are edited does not matter.
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -169,13 +169,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Windows Forms raises no TextChanged when the text assigned equals the current text.
             // A group sum that stays the same therefore leaves 총합계AP as it was.
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //할로우샷 최종AP수정
         private void 할로우샷최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -183,13 +183,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //피어싱 최종AP수정
         private void 피어싱최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -197,13 +197,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //블렛6 최종AP수정
         private void 블렛6최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -211,13 +211,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //볼트리볼버 최종AP수정
         private void 볼트리볼버최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -225,13 +225,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //센세이션 최종AP수정
         private void 센세이션최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -239,13 +239,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //인사이트 최종AP수정
         private void 인사이트최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -253,13 +253,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //스핀스매시 최종AP수정
         private void 스핀스매시최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -267,13 +267,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //밴드서포트 최종AP수정
         private void 밴드서포트최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -281,13 +281,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //거스팅볼트 최종AP수정
         private void 거스팅볼트최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -295,13 +295,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //핸드밤 최종AP수정
         private void 핸드밤최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -309,7 +309,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 아토믹최종AP_TextChanged(object sender, EventArgs e)
         {
-            int result = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
+            int 크로스건계열AP = Convert.ToInt32(리로드최종AP.Text) + Convert.ToInt32(할로우샷최종AP.Text)
                     + Convert.ToInt32(볼트리볼버최종AP.Text) + Convert.ToInt32(스핀스매시최종AP.Text)
                     + Convert.ToInt32(피어싱최종AP.Text) + Convert.ToInt32(밴드서포트최종AP.Text)
                     + Convert.ToInt32(블렛6최종AP.Text) + Convert.ToInt32(센세이션최종AP.Text)
@@ -326,7 +326,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
                  + Convert.ToInt32(핸드밤최종AP.Text);
 
-            크로스건계열최종AP.Text = Convert.ToString(result);
+            크로스건계열최종AP.Text = Convert.ToString(크로스건계열AP);
         }
 
         //리로드 ap선택박스함수

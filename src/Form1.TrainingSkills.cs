@@ -214,9 +214,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 수련스킬AP계산_Click(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         /// <summary>
@@ -225,9 +225,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 수련계열최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+            int 총합계 = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
                 + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
-            총합계AP.Text = Convert.ToString(end);
+            총합계AP.Text = Convert.ToString(총합계);
 
             // The overview label mirrors the subtotal after the grand total has been refreshed.
             수련스킬AP한눈에보기.Text = 수련계열최종AP.Text;
@@ -240,54 +240,54 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 메디테이션최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
 
         }
 
         private void 지능개발최종AP_TextChanged(object sender, EventArgs e)
         {
-                 int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+                 int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         private void 스톤스킨최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         private void 근성훈련최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         private void 완력훈련최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         private void 민첩훈련최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
+            int 수련계열AP = Convert.ToInt32(메디테이션최종AP.Text) + Convert.ToInt32(지능개발최종AP.Text) + Convert.ToInt32(완력훈련최종AP.Text)
                 + Convert.ToInt32(근성훈련최종AP.Text) + Convert.ToInt32(민첩훈련최종AP.Text) + Convert.ToInt32(스톤스킨최종AP.Text);
-            수련계열최종AP.Text = Convert.ToString(end);
+            수련계열최종AP.Text = Convert.ToString(수련계열AP);
         }
 
         private void 회복스킬AP계산_Click(object sender, EventArgs e)
         {
             // The recovery group sums seven boxes. The same formula appears here and in seven
             // TextChanged handlers, so all eight must change together.
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         /// <summary>
         /// Any change to the recovery subtotal also refreshes the grand total and the overview
@@ -295,62 +295,62 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 회복계열최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+            int 총합계 = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
                + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
-            총합계AP.Text = Convert.ToString(end);
+            총합계AP.Text = Convert.ToString(총합계);
             회복계열AP한눈에보기.Text = 회복계열최종AP.Text;
         }
         private void 서서버티기최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 전투호흡최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + 
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + 
                       Convert.ToInt32(스태최종AP.Text) + Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) +
                       Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 캠파최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 행불최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 생명력최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 스태최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
         private void 생포최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
+            int 회복계열AP = Convert.ToInt32(서서버티기최종AP.Text) + Convert.ToInt32(캠파최종AP.Text) + Convert.ToInt32(스태최종AP.Text) +
                        Convert.ToInt32(행불최종AP.Text) + Convert.ToInt32(생명력최종AP.Text) + Convert.ToInt32(생포최종AP.Text) + Convert.ToInt32(전투호흡최종AP.Text);
-            회복계열최종AP.Text = Convert.ToString(end);
+            회복계열최종AP.Text = Convert.ToString(회복계열AP);
         }
 
         private void 장비스킬AP계산_Click(object sender, EventArgs e)
         {
             // The equipment group sums eight boxes. The same formula appears here and in eight
             // TextChanged handlers, so all nine must change together.
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
 
         }
         /// <summary>
@@ -359,59 +359,59 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 장비계열최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
+            int 총합계 = Convert.ToInt32(공통스킬최종AP.Text) + Convert.ToInt32(보우계열최종AP.Text) + Convert.ToInt32(크로스건계열최종AP.Text)
                + Convert.ToInt32(장비계열최종AP.Text) + Convert.ToInt32(수련계열최종AP.Text) + Convert.ToInt32(회복계열최종AP.Text);
-            총합계AP.Text = Convert.ToString(end);
+            총합계AP.Text = Convert.ToString(총합계);
 
             장비계열AP한눈에보기.Text = 장비계열최종AP.Text;
         }
             private void 천옷최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 보조무기최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 보우최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 중갑최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 플레이트최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 크건최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 경갑최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
         private void 무게최종AP_TextChanged(object sender, EventArgs e)
         {
-            int end = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
+            int 장비계열AP = Convert.ToInt32(천옷최종AP.Text) + Convert.ToInt32(중갑최종AP.Text) + Convert.ToInt32(경갑최종AP.Text) + Convert.ToInt32(보조무기최종AP.Text) +
                        Convert.ToInt32(플레이트최종AP.Text) + Convert.ToInt32(무게최종AP.Text) + Convert.ToInt32(보우최종AP.Text) + Convert.ToInt32(크건최종AP.Text);
-            장비계열최종AP.Text = Convert.ToString(end);
+            장비계열최종AP.Text = Convert.ToString(장비계열AP);
         }
 
         
