@@ -152,56 +152,56 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// through "A", then "9" through "3", at indexes 0 to 13. Any other string, null included,
         /// returns "0".
         /// </summary>
-        private string Selectap(string ap1, string[] ap2) /*스킬AP선택*/
+        private string Selectap(string rank, string[] costs) /*스킬AP선택*/
         {
 
 
             // Default for a rank that matches none of the branches, such as null when nothing is
             // selected.
             string result = "0";
-            // The table must hold at least index + 1 entries. For example, rank "3" reads ap2[13]
+            // The table must hold at least index + 1 entries. For example, rank "3" reads costs[13]
             // and throws IndexOutOfRangeException on a shorter array.
-            if (ap1 == "0")
-                result = ap2[0];
+            if (rank == "0")
+                result = costs[0];
 
-            else if (ap1 == "F")
-                result = ap2[1];
+            else if (rank == "F")
+                result = costs[1];
 
-            else if (ap1 == "E")
-                result = ap2[2];
+            else if (rank == "E")
+                result = costs[2];
 
-            else if (ap1 == "D")
-                result = ap2[3];
+            else if (rank == "D")
+                result = costs[3];
 
-            else if (ap1 == "C")
-                result = ap2[4];
+            else if (rank == "C")
+                result = costs[4];
 
-            else if (ap1 == "B")
-                result = ap2[5];
+            else if (rank == "B")
+                result = costs[5];
 
-            else if (ap1 == "A")
-                result = ap2[6];
+            else if (rank == "A")
+                result = costs[6];
 
-            else if (ap1 == "9")
-                result = ap2[7];
+            else if (rank == "9")
+                result = costs[7];
 
-            else if (ap1 == "8")
-                result = ap2[8];
+            else if (rank == "8")
+                result = costs[8];
 
-            else if (ap1 == "7")
-                result = ap2[9];
+            else if (rank == "7")
+                result = costs[9];
 
-            else if (ap1 == "6")
-                result = ap2[10];
+            else if (rank == "6")
+                result = costs[10];
 
-            else if (ap1 == "5")
-                result = ap2[11];
+            else if (rank == "5")
+                result = costs[11];
 
-            else if (ap1 == "4")
-                result = ap2[12];
+            else if (rank == "4")
+                result = costs[12];
 
-            else if (ap1 == "3")
-                result = ap2[13];
+            else if (rank == "3")
+                result = costs[13];
 
             return result;
         }
@@ -210,54 +210,54 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// Same rank-to-index mapping as Selectap, used on cumulative tables. Unmatched or null
         /// ranks give "0".
         /// </summary>
-        private string totalap(string ap3, string[] ap4)
+        private string totalap(string rank, string[] totals)
         {
-            string result1 = "0";
+            string result = "0";
 
 
-            if (ap3 == "0")
-                result1 = ap4[0];
+            if (rank == "0")
+                result = totals[0];
 
-            else if (ap3 == "F")
-                result1 = ap4[1];
+            else if (rank == "F")
+                result = totals[1];
 
-            else if (ap3 == "E")
-                result1 = ap4[2];
+            else if (rank == "E")
+                result = totals[2];
 
-            else if (ap3 == "D")
-                result1 = ap4[3];
+            else if (rank == "D")
+                result = totals[3];
 
-            else if (ap3 == "C")
-                result1 = ap4[4];
+            else if (rank == "C")
+                result = totals[4];
 
-            else if (ap3 == "B")
-                result1 = ap4[5];
+            else if (rank == "B")
+                result = totals[5];
 
-            else if (ap3 == "A")
-                result1 = ap4[6];
+            else if (rank == "A")
+                result = totals[6];
 
-            else if (ap3 == "9")
-                result1 = ap4[7];
+            else if (rank == "9")
+                result = totals[7];
 
-            else if (ap3 == "8")
-                result1 = ap4[8];
+            else if (rank == "8")
+                result = totals[8];
 
-            else if (ap3 == "7")
-                result1 = ap4[9];
+            else if (rank == "7")
+                result = totals[9];
 
-            else if (ap3 == "6")
-                result1 = ap4[10];
+            else if (rank == "6")
+                result = totals[10];
 
-            else if (ap3 == "5")
-                result1 = ap4[11];
+            else if (rank == "5")
+                result = totals[11];
 
-            else if (ap3 == "4")
-                result1 = ap4[12];
+            else if (rank == "4")
+                result = totals[12];
 
-            else if (ap3 == "3")
-                result1 = ap4[13];
+            else if (rank == "3")
+                result = totals[13];
 
-            return result1;
+            return result;
         }
 
         /// <summary>

@@ -297,7 +297,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             this.생포AP선택.Name = "생포AP선택";
             this.생포AP선택.Size = new System.Drawing.Size(0x38, 20);
             this.생포AP선택.TabIndex = 0x27e;
-            this.생포AP선택.SelectedIndexChanged += new EventHandler(this.생포AP선택_SelectedIndexChanged_1);
+            this.생포AP선택.SelectedIndexChanged += new EventHandler(this.생포AP선택_SelectedIndexChanged);
             this.생포누적AP.BackColor = SystemColors.Window;
             this.생포누적AP.DropDownStyle = ComboBoxStyle.DropDownList;
             this.생포누적AP.Enabled = false;

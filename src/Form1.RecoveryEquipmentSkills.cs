@@ -258,7 +258,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// <summary>
         /// Same steps as the 서서버티기 target handler for 생포.
         /// </summary>
-        private void 생포AP선택_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void 생포AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             string selectitem = (string)생포AP선택.SelectedItem;
@@ -819,7 +819,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         }
 
         /// <summary>
-        /// Same steps; the table must match 생포AP선택_SelectedIndexChanged_1's 누적AP.
+        /// Same steps; the table must match 생포AP선택_SelectedIndexChanged's 누적AP.
         /// </summary>
         private void 생포누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {

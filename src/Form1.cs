@@ -59,10 +59,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             // Control.MousePosition is in screen coordinates; PointToClient measures the 1090 and
             // 110 limits from the window's top-left corner, wherever the window sits.
-            Point aa = PointToClient(MousePosition);
-            if (aa.X >= 1090)
+            Point 마우스위치 = PointToClient(MousePosition);
+            if (마우스위치.X >= 1090)
             {
-                if (aa.Y <= 110)
+                if (마우스위치.Y <= 110)
                 {
                     // Parks the notice at X = 430 with the timer stopped, so the hint stays still
                     // while the pointer is in that corner. MouseLeave restarts scrolling and puts
