@@ -93,7 +93,7 @@ private void 와이어회피최종AP_TextChanged(object sender, EventArgs e)
 private void 무빙샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
  // The items must be strings, or the cast throws. With no selection this is null.
- string a = (string)무빙샷AP선택.SelectedItem;
+ string 선택랭크 = (string)무빙샷AP선택.SelectedItem;
 
  //선택한 강화 지점까지 읽어들이가 나온 숫자
  string str; string[] arr;
@@ -108,16 +108,16 @@ private void 무빙샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
  // handler too, or the totals drift apart.
  str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
- 무빙샷AP.Text = Selectap(a, arr);
- 무빙샷선택AP.Text = totalap(a, arr1);
+ 무빙샷AP.Text = Selectap(선택랭크, arr);
+ 무빙샷선택AP.Text = totalap(선택랭크, arr1);
 
  // The current-level box is enabled only here, after the target total is written above, because
  // its handler subtracts from 선택AP.Text.
  무빙샷누적AP.Enabled = true;
- string selectap = (string)무빙샷누적AP.SelectedItem;
+ string 누적랭크 = (string)무빙샷누적AP.SelectedItem;
  // Recompute the remaining points only if no points are recorded as reached yet or a current level
  // is already picked.
- if (Convert.ToInt32(무빙샷유저누적AP.Text) == 0 || selectap != null)
+ if (Convert.ToInt32(무빙샷유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   // Remaining equals the target total minus the total already reached. For example, target 750 and
   // reached 260 leave 490.
@@ -138,14 +138,14 @@ private void 무빙샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 /// </summary>
 private void 무빙샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)무빙샷누적AP.SelectedItem;
+ string 누적랭크 = (string)무빙샷누적AP.SelectedItem;
 
  //선택한 강화 지점까지 읽어들이가 나온 숫자
  string str; string[] arr;
  str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
  // Only the running-sum table is read here, because spent points are a total, not a single step.
- 무빙샷유저누적AP.Text = totalap(k, arr);
+ 무빙샷유저누적AP.Text = totalap(누적랭크, arr);
 
  // If the reached level lies past the target, this comes out negative. For example, 480 - 750 =
  // -270.
@@ -154,7 +154,7 @@ private void 무빙샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 }
 private void 속사AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
-string a = (string)속사AP선택.SelectedItem;
+string 선택랭크 = (string)속사AP선택.SelectedItem;
 
  string str; string[] arr;
  // Eleven entries, so this skill has more levels than 무빙샷.
@@ -165,13 +165,13 @@ string a = (string)속사AP선택.SelectedItem;
  // 2030+1080=3110. The current-level handler below must hold the same string.
  str1 = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr1 = str1.Split();
 
- 속사AP.Text = Selectap(a, arr);
- 속사선택AP.Text = totalap(a, arr1);
+ 속사AP.Text = Selectap(선택랭크, arr);
+ 속사선택AP.Text = totalap(선택랭크, arr1);
 
  // As with 무빙샷, the current-level box opens only after the target total above is set.
  속사누적AP.Enabled = true;
- string selectap = (string)속사누적AP.SelectedItem;
- if (Convert.ToInt32(속사유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)속사누적AP.SelectedItem;
+ if (Convert.ToInt32(속사유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   // Target total minus the total reached. For example, 1070 - 480 = 590.
   int ap = Convert.ToInt32(속사선택AP.Text) - Convert.ToInt32(속사유저누적AP.Text);
@@ -188,19 +188,19 @@ string a = (string)속사AP선택.SelectedItem;
 
 private void 속사누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)속사누적AP.SelectedItem;
+ string 누적랭크 = (string)속사누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 120 270 480 750 1070 2030 3110 4310"; arr = str.Split();
  
- 속사유저누적AP.Text = totalap(k, arr);
+ 속사유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(속사선택AP.Text) - Convert.ToInt32(속사유저누적AP.Text);
  속사최종AP.Text = Convert.ToString(ap);
 }
 private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)고정샷AP선택.SelectedItem;
+ string 선택랭크 = (string)고정샷AP선택.SelectedItem;
 
  string str; string[] arr;
  // Same per-level costs as 무빙샷.
@@ -210,12 +210,12 @@ private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
  // Same running sum as 무빙샷, ending at 1070.
  str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
- 고정샷AP.Text = Selectap(a, arr);
- 고정샷선택AP.Text = totalap(a, arr1);
+ 고정샷AP.Text = Selectap(선택랭크, arr);
+ 고정샷선택AP.Text = totalap(선택랭크, arr1);
  
  고정샷누적AP.Enabled = true;
- string selectap = (string)고정샷누적AP.SelectedItem;
- if (Convert.ToInt32(고정샷유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)고정샷누적AP.SelectedItem;
+ if (Convert.ToInt32(고정샷유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(고정샷선택AP.Text) - Convert.ToInt32(고정샷유저누적AP.Text);
   고정샷최종AP.Text = Convert.ToString(ap);
@@ -230,19 +230,19 @@ private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 
 private void 고정샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)고정샷누적AP.SelectedItem;
+ string 누적랭크 = (string)고정샷누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
- 고정샷유저누적AP.Text = totalap(k, arr);
+ 고정샷유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(고정샷선택AP.Text) - Convert.ToInt32(고정샷유저누적AP.Text);
  고정샷최종AP.Text = Convert.ToString(ap);
 }
 private void 쓰러스트킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)쓰러스트킥AP선택.SelectedItem;
+ string 선택랭크 = (string)쓰러스트킥AP선택.SelectedItem;
 
  string str; string[] arr;
  // The per-level costs rise by 30 from 90 up to 180 before the jump to 320.
@@ -253,12 +253,12 @@ private void 쓰러스트킥AP선택_SelectedIndexChanged(object sender, EventAr
  // 570+320=890, 890+960=1850. The current-level handler repeats this string.
  str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split();
 
- 쓰러스트킥AP.Text = Selectap(a, arr);
- 쓰러스트킥선택AP.Text = totalap(a, arr1);
+ 쓰러스트킥AP.Text = Selectap(선택랭크, arr);
+ 쓰러스트킥선택AP.Text = totalap(선택랭크, arr1);
  
  쓰러스트킥누적AP.Enabled = true;
- string selectap = (string)쓰러스트킥누적AP.SelectedItem;
- if (Convert.ToInt32(쓰러스트킥유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)쓰러스트킥누적AP.SelectedItem;
+ if (Convert.ToInt32(쓰러스트킥유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(쓰러스트킥선택AP.Text) - Convert.ToInt32(쓰러스트킥유저누적AP.Text);
   쓰러스트킥최종AP.Text = Convert.ToString(ap);
@@ -273,19 +273,19 @@ private void 쓰러스트킥AP선택_SelectedIndexChanged(object sender, EventAr
 
 private void 쓰러스트킥누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)쓰러스트킥누적AP.SelectedItem;
+ string 누적랭크 = (string)쓰러스트킥누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split();
 
- 쓰러스트킥유저누적AP.Text = totalap(k, arr);
+ 쓰러스트킥유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(쓰러스트킥선택AP.Text) - Convert.ToInt32(쓰러스트킥유저누적AP.Text);
  쓰러스트킥최종AP.Text = Convert.ToString(ap);
 }
 private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)스핀킥AP선택.SelectedItem;
+ string 선택랭크 = (string)스핀킥AP선택.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 90 170 220 270 320 960 1080 1200 1320"; arr = str.Split();
@@ -295,12 +295,12 @@ private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
  // 4310+1320=5630. Keep it identical to the string in the current-level handler.
  str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split();
 
- 스핀킥AP.Text = Selectap(a, arr);
- 스핀킥선택AP.Text = totalap(a, arr1);
+ 스핀킥AP.Text = Selectap(선택랭크, arr);
+ 스핀킥선택AP.Text = totalap(선택랭크, arr1);
 
  스핀킥누적AP.Enabled = true;
- string selectap = (string)스핀킥누적AP.SelectedItem;
- if (Convert.ToInt32(스핀킥유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)스핀킥누적AP.SelectedItem;
+ if (Convert.ToInt32(스핀킥유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(스핀킥선택AP.Text) - Convert.ToInt32(스핀킥유저누적AP.Text);
   스핀킥최종AP.Text = Convert.ToString(ap);
@@ -315,19 +315,19 @@ private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
 
 private void 스핀킥누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)스핀킥누적AP.SelectedItem;
+ string 누적랭크 = (string)스핀킥누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split();
 
- 스핀킥유저누적AP.Text = totalap(k, arr);
+ 스핀킥유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(스핀킥선택AP.Text) - Convert.ToInt32(스핀킥유저누적AP.Text);
  스핀킥최종AP.Text = Convert.ToString(ap);
 }
 private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)밴딩샷AP선택.SelectedItem;
+ string 선택랭크 = (string)밴딩샷AP선택.SelectedItem;
 
  string str; string[] arr;
  // Same per-level costs as 쓰러스트킥.
@@ -337,12 +337,12 @@ private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
  // Same running sum as 쓰러스트킥. It must match the string in 밴딩샷누적AP_SelectedIndexChanged.
  str1 = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr1 = str1.Split();
 
- 밴딩샷AP.Text = Selectap(a, arr);
- 밴딩샷선택AP.Text = totalap(a, arr1);
+ 밴딩샷AP.Text = Selectap(선택랭크, arr);
+ 밴딩샷선택AP.Text = totalap(선택랭크, arr1);
 
  밴딩샷누적AP.Enabled = true;
- string selectap = (string)밴딩샷누적AP.SelectedItem;
- if (Convert.ToInt32(밴딩샷유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)밴딩샷누적AP.SelectedItem;
+ if (Convert.ToInt32(밴딩샷유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(밴딩샷선택AP.Text) - Convert.ToInt32(밴딩샷유저누적AP.Text);
   밴딩샷최종AP.Text = Convert.ToString(ap);
@@ -357,19 +357,19 @@ private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 
 private void 밴딩샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)밴딩샷누적AP.SelectedItem;
+ string 누적랭크 = (string)밴딩샷누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 120 240 390 570 890 1850 2930 4130"; arr = str.Split();
 
- 밴딩샷유저누적AP.Text = totalap(k, arr);
+ 밴딩샷유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(밴딩샷선택AP.Text) - Convert.ToInt32(밴딩샷유저누적AP.Text);
  밴딩샷최종AP.Text = Convert.ToString(ap);
 }
 private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)매그넘샷AP선택.SelectedItem;
+ string 선택랭크 = (string)매그넘샷AP선택.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 130 170 210 250 320 960 1080 1200"; arr = str.Split();
@@ -379,12 +379,12 @@ private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs 
  // 790+320=1110. The 마운팅 tables share these numbers.
  str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split();
 
- 매그넘샷AP.Text = Selectap(a, arr);
- 매그넘샷선택AP.Text = totalap(a, arr1);
+ 매그넘샷AP.Text = Selectap(선택랭크, arr);
+ 매그넘샷선택AP.Text = totalap(선택랭크, arr1);
 
  매그넘샷누적AP.Enabled = true;
- string selectap = (string)매그넘샷누적AP.SelectedItem;
- if (Convert.ToInt32(매그넘샷유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)매그넘샷누적AP.SelectedItem;
+ if (Convert.ToInt32(매그넘샷유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(매그넘샷선택AP.Text) - Convert.ToInt32(매그넘샷유저누적AP.Text);
   매그넘샷최종AP.Text = Convert.ToString(ap);
@@ -399,19 +399,19 @@ private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs 
 
 private void 매그넘샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)매그넘샷누적AP.SelectedItem;
+ string 누적랭크 = (string)매그넘샷누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split();
 
- 매그넘샷유저누적AP.Text = totalap(k, arr);
+ 매그넘샷유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(매그넘샷선택AP.Text) - Convert.ToInt32(매그넘샷유저누적AP.Text);
  매그넘샷최종AP.Text = Convert.ToString(ap);
 }
 private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)마운팅AP선택.SelectedItem;
+ string 선택랭크 = (string)마운팅AP선택.SelectedItem;
 
  string str; string[] arr;
  // Same per-level costs as 매그넘샷.
@@ -421,12 +421,12 @@ private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
  // Same running sum as 매그넘샷, ending at 4350.
  str1 = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr1 = str1.Split();
 
- 마운팅AP.Text = Selectap(a, arr);
- 마운팅선택AP.Text = totalap(a, arr1);
+ 마운팅AP.Text = Selectap(선택랭크, arr);
+ 마운팅선택AP.Text = totalap(선택랭크, arr1);
 
  마운팅누적AP.Enabled = true;
- string selectap = (string)마운팅누적AP.SelectedItem;
- if (Convert.ToInt32(마운팅유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)마운팅누적AP.SelectedItem;
+ if (Convert.ToInt32(마운팅유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(마운팅선택AP.Text) - Convert.ToInt32(마운팅유저누적AP.Text);
   마운팅최종AP.Text = Convert.ToString(ap);
@@ -441,12 +441,12 @@ private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
 
 private void 마운팅누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)마운팅누적AP.SelectedItem;
+ string 누적랭크 = (string)마운팅누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 30 160 330 540 790 1110 2070 3150 4350"; arr = str.Split();
 
- 마운팅유저누적AP.Text = totalap(k, arr);
+ 마운팅유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(마운팅선택AP.Text) - Convert.ToInt32(마운팅유저누적AP.Text);
  마운팅최종AP.Text = Convert.ToString(ap);
@@ -454,7 +454,7 @@ private void 마운팅누적AP_SelectedIndexChanged(object sender, EventArgs e)
 
 private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)서든플린치AP선택.SelectedItem;
+ string 선택랭크 = (string)서든플린치AP선택.SelectedItem;
 
  string str; string[] arr;
  // Same six-step costs as 무빙샷.
@@ -464,12 +464,12 @@ private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventAr
  // Same running sum as 무빙샷. It must match the string in 서든플린치누적AP_SelectedIndexChanged.
  str1 = "0 0 90 260 480 750 1070"; arr1 = str1.Split();
 
- 서든플린치AP.Text = Selectap(a, arr);
- 서든플린치선택AP.Text = totalap(a, arr1);
+ 서든플린치AP.Text = Selectap(선택랭크, arr);
+ 서든플린치선택AP.Text = totalap(선택랭크, arr1);
 
  서든플린치누적AP.Enabled = true;
- string selectap = (string)서든플린치누적AP.SelectedItem;
- if (Convert.ToInt32(서든플린치유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)서든플린치누적AP.SelectedItem;
+ if (Convert.ToInt32(서든플린치유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(서든플린치선택AP.Text) - Convert.ToInt32(서든플린치유저누적AP.Text);
   서든플린치최종AP.Text = Convert.ToString(ap);
@@ -484,19 +484,19 @@ private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventAr
 
 private void 서든플린치누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)서든플린치누적AP.SelectedItem;
+ string 누적랭크 = (string)서든플린치누적AP.SelectedItem;
  
  string str; string[] arr;
  str = "0 0 90 260 480 750 1070"; arr = str.Split();
 
- 서든플린치유저누적AP.Text = totalap(k, arr);
+ 서든플린치유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(서든플린치선택AP.Text) - Convert.ToInt32(서든플린치유저누적AP.Text);
  서든플린치최종AP.Text = Convert.ToString(ap);
 }
 private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventArgs e)
 {
- string a = (string)애로우스톰AP선택.SelectedItem;
+ string 선택랭크 = (string)애로우스톰AP선택.SelectedItem;
 
  string str; string[] arr;
  // Same per-level costs as 스핀킥.
@@ -506,12 +506,12 @@ private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventAr
  // Same running sum as 스핀킥, ending at 5630.
  str1 = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr1 = str1.Split();
 
- 애로우스톰AP.Text = Selectap(a, arr);
- 애로우스톰선택AP.Text = totalap(a, arr1);
+ 애로우스톰AP.Text = Selectap(선택랭크, arr);
+ 애로우스톰선택AP.Text = totalap(선택랭크, arr1);
 
  애로우스톰누적AP.Enabled = true;
- string selectap = (string)애로우스톰누적AP.SelectedItem;
- if (Convert.ToInt32(애로우스톰유저누적AP.Text) == 0 || selectap != null)
+ string 누적랭크 = (string)애로우스톰누적AP.SelectedItem;
+ if (Convert.ToInt32(애로우스톰유저누적AP.Text) == 0 || 누적랭크 != null)
  {
   int ap = Convert.ToInt32(애로우스톰선택AP.Text) - Convert.ToInt32(애로우스톰유저누적AP.Text);
   애로우스톰최종AP.Text = Convert.ToString(ap);
@@ -526,12 +526,12 @@ private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventAr
 
 private void 애로우스톰누적AP_SelectedIndexChanged(object sender, EventArgs e)
 {
- string k = (string)애로우스톰누적AP.SelectedItem;
+ string 누적랭크 = (string)애로우스톰누적AP.SelectedItem;
 
  string str; string[] arr;
  str = "0 0 90 260 480 750 1070 2030 3110 4310 5630"; arr = str.Split();
 
- 애로우스톰유저누적AP.Text = totalap(k, arr);
+ 애로우스톰유저누적AP.Text = totalap(누적랭크, arr);
 
  int ap = Convert.ToInt32(애로우스톰선택AP.Text) - Convert.ToInt32(애로우스톰유저누적AP.Text);
  애로우스톰최종AP.Text = Convert.ToString(ap);

@@ -333,7 +333,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 컴뱃AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string ap = (string)컴뱃AP선택.SelectedItem;
+            string 선택랭크 = (string)컴뱃AP선택.SelectedItem;
 
             // Per-rank cost, in Selectap's index order. The first two entries are 0, so ranks "0"
             // and "F" cost nothing.
@@ -347,17 +347,17 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string total = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
             string[] totalaps = total.Split();
 
-            컴뱃AP.Text = Selectap(ap, sspap);
-            컴뱃누적AP.Text = totalap(ap, totalaps);
+            컴뱃AP.Text = Selectap(선택랭크, sspap);
+            컴뱃누적AP.Text = totalap(선택랭크, totalaps);
 
             // The current-rank list is enabled here, once a target rank has been picked.
             컴뱃현재AP.Enabled = true;
 
-            string totl = (string)컴뱃현재AP.SelectedItem;
+            string 누적랭크 = (string)컴뱃현재AP.SelectedItem;
 
             // Recomputes only when the player's cumulative is 0 or a current rank is selected.
             // Otherwise the remaining value is left as it was.
-            if (Convert.ToInt32(컴뱃유저누적AP.Text) == 0 || totl != null)
+            if (Convert.ToInt32(컴뱃유저누적AP.Text) == 0 || 누적랭크 != null)
             {
 
                 // Goes negative when the current rank is above the target, for example 1590 - 3210
@@ -379,14 +379,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 컴뱃현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string userap = (string)컴뱃현재AP.SelectedItem;
+            string 누적랭크 = (string)컴뱃현재AP.SelectedItem;
 
             // Must match the cumulative table in 컴뱃AP선택_SelectedIndexChanged. The remaining value
             // subtracts one from the other, so the two need the same scale.
             string userclass = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
             string[] userap2 = userclass.Split();
 
-            컴뱃유저누적AP.Text = totalap(userap, userap2);
+            컴뱃유저누적AP.Text = totalap(누적랭크, userap2);
 
             // Reads the target cumulative last written by the target-rank handler, which is "0"
             // style text until a target is picked.
@@ -397,7 +397,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         private void 헤드샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            string ap = (string)헤드샷AP선택.SelectedItem;
+            string 선택랭크 = (string)헤드샷AP선택.SelectedItem;
 
             // Only 11 entries, at indexes 0 to 10, so ranks "0" through "6" are the only ones that
             // can be looked up. Ranks "5", "4" and "3" index past the end and throw.
@@ -409,21 +409,21 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string[] totalaps = total.Split();
 
 
-            if (ap == "0")
+            if (선택랭크 == "0")
             {
                 헤드샷AP.Text = sspap[0];
                 헤드샷누적AP.Text = totalaps[0];
             }
 
-            헤드샷AP.Text = Selectap(ap, sspap);
-            헤드샷누적AP.Text = totalap(ap, totalaps);
+            헤드샷AP.Text = Selectap(선택랭크, sspap);
+            헤드샷누적AP.Text = totalap(선택랭크, totalaps);
 
 
             헤드샷현재AP.Enabled = true;
 
-            string totl = (string)헤드샷현재AP.SelectedItem;
+            string 누적랭크 = (string)헤드샷현재AP.SelectedItem;
 
-            if (Convert.ToInt32(헤드샷유저누적AP.Text) == 0 || totl != null)
+            if (Convert.ToInt32(헤드샷유저누적AP.Text) == 0 || 누적랭크 != null)
             {
 
                 int totlap = Convert.ToInt32(헤드샷누적AP.Text) - Convert.ToInt32(헤드샷유저누적AP.Text);
@@ -440,14 +440,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 헤드샷현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string totl = (string)헤드샷현재AP.SelectedItem;
+            string 누적랭크 = (string)헤드샷현재AP.SelectedItem;
 
             // Must match the cumulative table in 헤드샷AP선택_SelectedIndexChanged.
             string userclass = "0 0 30 120 270 480 750 1070 2030 3110 4310";
 
             string[] userap = userclass.Split();
 
-            헤드샷유저누적AP.Text = totalap(totl, userap);
+            헤드샷유저누적AP.Text = totalap(누적랭크, userap);
 
 
             int 최종AP = Convert.ToInt32(헤드샷누적AP.Text) - Convert.ToInt32(헤드샷유저누적AP.Text);
@@ -456,7 +456,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 크리AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string ap = (string)크리AP선택.SelectedItem;
+            string 선택랭크 = (string)크리AP선택.SelectedItem;
 
             string P = "0 0 30 130 170 210 250 310 390 490 610 800 1010 1250";
             string[] sspap = P.Split();
@@ -464,14 +464,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string total = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
             string[] totalaps = total.Split();
 
-            크리AP.Text = Selectap(ap, sspap);
-            크리누적AP.Text = totalap(ap, totalaps);
+            크리AP.Text = Selectap(선택랭크, sspap);
+            크리누적AP.Text = totalap(선택랭크, totalaps);
 
             크리현재AP.Enabled = true;
 
-            string totl = (string)크리현재AP.SelectedItem;
+            string 누적랭크 = (string)크리현재AP.SelectedItem;
 
-            if (Convert.ToInt32(크리유저누적AP.Text) == 0 || totl != null)
+            if (Convert.ToInt32(크리유저누적AP.Text) == 0 || 누적랭크 != null)
             {
 
                 int totlap = Convert.ToInt32(크리누적AP.Text) - Convert.ToInt32(크리유저누적AP.Text);
@@ -487,13 +487,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 크리현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string totl = (string)크리현재AP.SelectedItem;
+            string 누적랭크 = (string)크리현재AP.SelectedItem;
 
             string userclass = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
 
             string[] userap = userclass.Split();
 
-            크리유저누적AP.Text = totalap(totl, userap);
+            크리유저누적AP.Text = totalap(누적랭크, userap);
 
             int 최종AP = Convert.ToInt32(크리누적AP.Text) - Convert.ToInt32(크리유저누적AP.Text);
             크리최종AP.Text = Convert.ToString(최종AP);
@@ -502,7 +502,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string ap = (string)스매시AP선택.SelectedItem;
+            string 선택랭크 = (string)스매시AP선택.SelectedItem;
 
             // Only 12 entries, at indexes 0 to 11, so lookups stop at rank "5". Ranks "4" and "3"
             // index past the end and throw.
@@ -513,14 +513,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string total = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
             string[] totalaps = total.Split();
 
-            스매시AP.Text = Selectap(ap, sspap);
-            스매시누적AP.Text = totalap(ap, totalaps);
+            스매시AP.Text = Selectap(선택랭크, sspap);
+            스매시누적AP.Text = totalap(선택랭크, totalaps);
 
             스매시현재AP.Enabled = true;
 
-            string totl = (string)스매시현재AP.SelectedItem;
+            string 누적랭크 = (string)스매시현재AP.SelectedItem;
 
-            if (Convert.ToInt32(스매시유저누적AP.Text) == 0 || totl != null)
+            if (Convert.ToInt32(스매시유저누적AP.Text) == 0 || 누적랭크 != null)
             {
 
                 int totlap = Convert.ToInt32(스매시누적AP.Text) - Convert.ToInt32(스매시유저누적AP.Text);
@@ -536,13 +536,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 스매시현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string totl = (string)스매시현재AP.SelectedItem;
+            string 누적랭크 = (string)스매시현재AP.SelectedItem;
 
             string userclass = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
 
             string[] userap = userclass.Split();
 
-            스매시유저누적AP.Text = totalap(totl, userap);
+            스매시유저누적AP.Text = totalap(누적랭크, userap);
 
             int 최종AP = Convert.ToInt32(스매시누적AP.Text) - Convert.ToInt32(스매시유저누적AP.Text);
             스매시최종AP.Text = Convert.ToString(최종AP);
@@ -550,7 +550,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 디펜스AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string ap = (string)디펜스AP선택.SelectedItem;
+            string 선택랭크 = (string)디펜스AP선택.SelectedItem;
 
             // The first paid rank costs 120 here, not 30 as in the other common skills, so every
             // cumulative entry starts from 120.
@@ -561,14 +561,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string total = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
             string[] totalaps = total.Split();
 
-            디펜스AP.Text = Selectap(ap, sspap);
-            디펜스누적AP.Text = totalap(ap, totalaps);
+            디펜스AP.Text = Selectap(선택랭크, sspap);
+            디펜스누적AP.Text = totalap(선택랭크, totalaps);
 
             디펜스현재AP.Enabled = true;
 
-            string totl = (string)디펜스현재AP.SelectedItem;
+            string 누적랭크 = (string)디펜스현재AP.SelectedItem;
 
-            if (Convert.ToInt32(디펜스유저누적AP.Text) == 0 || totl != null)
+            if (Convert.ToInt32(디펜스유저누적AP.Text) == 0 || 누적랭크 != null)
             {
 
                 int totlap = Convert.ToInt32(디펜스누적AP.Text) - Convert.ToInt32(디펜스유저누적AP.Text);
@@ -584,13 +584,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 디펜스현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string totl = (string)디펜스현재AP.SelectedItem;
+            string 누적랭크 = (string)디펜스현재AP.SelectedItem;
 
             string userclass = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
 
             string[] userap = userclass.Split();
 
-            디펜스유저누적AP.Text = totalap(totl, userap);
+            디펜스유저누적AP.Text = totalap(누적랭크, userap);
 
             int 최종AP = Convert.ToInt32(디펜스누적AP.Text) - Convert.ToInt32(디펜스유저누적AP.Text);
             디펜스최종AP.Text = Convert.ToString(최종AP);

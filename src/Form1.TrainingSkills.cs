@@ -9,7 +9,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             // The combo items must be strings, or this cast throws InvalidCastException. With no
             // selection the cast yields null.
-            string data = (string)아토믹AP선택.SelectedItem;
+            string 선택랭크 = (string)아토믹AP선택.SelectedItem;
 
             // String.Split with no separator breaks on whitespace, so each table is a
             // space-separated list. No empty-entry option is passed, so a doubled space would add
@@ -26,17 +26,17 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Both boxes are filled before the subtraction below reads 아토믹선택AP, so the remaining
             // value is always computed from the new target.
-            아토믹AP.Text = Selectap(data, aps);
-            아토믹선택AP.Text = totalap(data, aps2);
+            아토믹AP.Text = Selectap(선택랭크, aps);
+            아토믹선택AP.Text = totalap(선택랭크, aps2);
             // The reached-rank picker is enabled here, once a target total exists to subtract
             // from.
             아토믹누적AP.Enabled = true;
 
-            string data2 = (string)아토믹누적AP.SelectedItem;
+            string 누적랭크 = (string)아토믹누적AP.SelectedItem;
             // Subtract only when nothing is counted as reached yet (the box reads 0) or a reached
             // rank is selected. Otherwise the remaining box keeps its old value. Convert.ToInt32
             // throws FormatException if the box is empty or holds non-numeric text.
-            if (Convert.ToInt32(아토믹유저누적AP.Text) == 0 || data2 != null)
+            if (Convert.ToInt32(아토믹유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 // The remaining value goes negative when the reached total is above the target.
                 // For example, a target of 565 and a reached total of 1090 give -525, and the
@@ -61,13 +61,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         /// </summary>
         private void 리로드누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)리로드누적AP.SelectedItem;
+            string 누적랭크 = (string)리로드누적AP.SelectedItem;
 
             // The entries only rise, so target entry minus reached entry is what remains. For
             // example, 240 - 120 = 120.
             string apNum3 = "0 0 30 120 240 390 570 930 1470 2190 3090";
             string[] aps3 = apNum3.Split();
-            리로드유저누적AP.Text = totalap(data, aps3);
+            리로드유저누적AP.Text = totalap(누적랭크, aps3);
 
             // This is negative when the reached total exceeds the target total.
             int end = Convert.ToInt32(리로드선택AP.Text) - Convert.ToInt32(리로드유저누적AP.Text);
@@ -76,11 +76,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 할로우샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)할로우샷누적AP.SelectedItem;
+            string 누적랭크 = (string)할로우샷누적AP.SelectedItem;
 
             string apNum4 = "0 0 60 320 660 1080 1580 2180 2980 3980 5180";
             string[] aps4 = apNum4.Split();
-            할로우샷유저누적AP.Text = totalap(data, aps4);
+            할로우샷유저누적AP.Text = totalap(누적랭크, aps4);
 
             int end = Convert.ToInt32(할로우샷선택AP.Text) - Convert.ToInt32(할로우샷유저누적AP.Text);
             할로우샷최종AP.Text = Convert.ToString(end);
@@ -88,11 +88,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 볼트리볼버누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)볼트리볼버누적AP.SelectedItem;
+            string 누적랭크 = (string)볼트리볼버누적AP.SelectedItem;
 
             string apNum5 = "0 0 30 80";
             string[] aps5 = apNum5.Split();
-            볼트리볼버유저누적AP.Text = totalap(data, aps5);
+            볼트리볼버유저누적AP.Text = totalap(누적랭크, aps5);
 
             int end = Convert.ToInt32(볼트리볼버선택AP.Text) - Convert.ToInt32(볼트리볼버유저누적AP.Text);
             볼트리볼버최종AP.Text = Convert.ToString(end);
@@ -100,11 +100,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 스핀스매시누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)스핀스매시누적AP.SelectedItem;
+            string 누적랭크 = (string)스핀스매시누적AP.SelectedItem;
 
             string apNum6 = "0 0 90 260 480 750 1070 2030 3110 4310 5630";
             string[] aps6 = apNum6.Split();
-            스핀스매시유저누적AP.Text = totalap(data, aps6);
+            스핀스매시유저누적AP.Text = totalap(누적랭크, aps6);
 
             int end = Convert.ToInt32(스핀스매시선택AP.Text) - Convert.ToInt32(스핀스매시유저누적AP.Text);
             스핀스매시최종AP.Text = Convert.ToString(end);
@@ -112,11 +112,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 피어싱누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)피어싱누적AP.SelectedItem;
+            string 누적랭크 = (string)피어싱누적AP.SelectedItem;
             
             string apNum7 = "0 0 30 260 580 990 1490 2090 2890 3890 5090";
             string[] aps7 = apNum7.Split();
-            피어싱유저누적AP.Text = totalap(data, aps7);
+            피어싱유저누적AP.Text = totalap(누적랭크, aps7);
 
             int end = Convert.ToInt32(피어싱선택AP.Text) - Convert.ToInt32(피어싱유저누적AP.Text);
             피어싱최종AP.Text = Convert.ToString(end);
@@ -124,11 +124,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 블렛6누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)블렛6누적AP.SelectedItem;
+            string 누적랭크 = (string)블렛6누적AP.SelectedItem;
 
             string apNum8 = "0 0 75 400 825 1350 1975 2725 3525 4525 5725";
             string[] aps8 = apNum8.Split();
-            블렛6유저누적AP.Text = totalap(data, aps8);
+            블렛6유저누적AP.Text = totalap(누적랭크, aps8);
 
             int end = Convert.ToInt32(블렛6선택AP.Text) - Convert.ToInt32(블렛6유저누적AP.Text);
             블렛6최종AP.Text = Convert.ToString(end);
@@ -136,11 +136,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 센세이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)센세이션누적AP.SelectedItem;
+            string 누적랭크 = (string)센세이션누적AP.SelectedItem;
 
             string apNum9 = "0 0 30 80 150 240 350";
             string[] aps9 = apNum9.Split();
-            센세이션유저누적AP.Text = totalap(data, aps9);
+            센세이션유저누적AP.Text = totalap(누적랭크, aps9);
 
             int end = Convert.ToInt32(센세이션선택AP.Text) - Convert.ToInt32(센세이션유저누적AP.Text);
             센세이션최종AP.Text = Convert.ToString(end);
@@ -148,11 +148,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 인사이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)인사이트누적AP.SelectedItem;
+            string 누적랭크 = (string)인사이트누적AP.SelectedItem;
 
             string apNum10 = "0 0 30 80 150 240 350 950 1750 2750 3950";
             string[] aps10 = apNum10.Split();
-            인사이트유저누적AP.Text = totalap(data, aps10);
+            인사이트유저누적AP.Text = totalap(누적랭크, aps10);
 
             int end = Convert.ToInt32(인사이트선택AP.Text) - Convert.ToInt32(인사이트유저누적AP.Text);
             인사이트최종AP.Text = Convert.ToString(end);
@@ -160,11 +160,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 핸드밤누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)핸드밤누적AP.SelectedItem;
+            string 누적랭크 = (string)핸드밤누적AP.SelectedItem;
 
             string apNum11 = "0 0 30 120 300 525 795 1395 2195 3195 4395";
             string[] aps11 = apNum11.Split();
-            핸드밤유저누적AP.Text = totalap(data, aps11);
+            핸드밤유저누적AP.Text = totalap(누적랭크, aps11);
 
             int end = Convert.ToInt32(핸드밤선택AP.Text) - Convert.ToInt32(핸드밤유저누적AP.Text);
             핸드밤최종AP.Text = Convert.ToString(end);
@@ -172,11 +172,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 밴드서포트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)밴드서포트누적AP.SelectedItem;
+            string 누적랭크 = (string)밴드서포트누적AP.SelectedItem;
 
             string apNum12 = "0 0 30 120 240 390 570 1170 1970 2970 4170";
             string[] aps12 = apNum12.Split();
-            밴드서포트유저누적AP.Text = totalap(data, aps12);
+            밴드서포트유저누적AP.Text = totalap(누적랭크, aps12);
 
             int end = Convert.ToInt32(밴드서포트선택AP.Text) - Convert.ToInt32(밴드서포트유저누적AP.Text);
             밴드서포트최종AP.Text = Convert.ToString(end);
@@ -184,11 +184,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 거스팅볼트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)거스팅볼트누적AP.SelectedItem;
+            string 누적랭크 = (string)거스팅볼트누적AP.SelectedItem;
 
             string apNum13 = "0 0 90 285 625 1150 1750 2500 3300 4300 5500";
             string[] aps13 = apNum13.Split();
-            거스팅볼트유저누적AP.Text = totalap(data, aps13);
+            거스팅볼트유저누적AP.Text = totalap(누적랭크, aps13);
 
             int end = Convert.ToInt32(거스팅볼트선택AP.Text) - Convert.ToInt32(거스팅볼트유저누적AP.Text);
             거스팅볼트최종AP.Text = Convert.ToString(end);
@@ -196,13 +196,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 아토믹누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)아토믹누적AP.SelectedItem;
+            string 누적랭크 = (string)아토믹누적AP.SelectedItem;
 
             // Both sides of the subtraction come from this running table, so it must match the one
             // in 아토믹AP선택_SelectedIndexChanged.
             string apNum14 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
             string[] aps14 = apNum14.Split();
-            아토믹유저누적AP.Text = totalap(data, aps14);
+            아토믹유저누적AP.Text = totalap(누적랭크, aps14);
 
             int end = Convert.ToInt32(아토믹선택AP.Text) - Convert.ToInt32(아토믹유저누적AP.Text);
             아토믹최종AP.Text = Convert.ToString(end);
@@ -418,7 +418,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 메디테이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)메디테이션AP선택.SelectedItem;
+            string 선택랭크 = (string)메디테이션AP선택.SelectedItem;
 
             // Per-step cost table for this skill, seven entries long.
             string apNum15 = "0 0 120 230 295 360 425";
@@ -429,12 +429,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum16 = "0 0 120 350 645 1005 1430";
             string[] aps16 = apNum16.Split();
 
-            메디테이션AP.Text = Selectap(data, aps15);
-            메디테이션선택AP.Text = totalap(data, aps16);
+            메디테이션AP.Text = Selectap(선택랭크, aps15);
+            메디테이션선택AP.Text = totalap(선택랭크, aps16);
             메디테이션누적AP.Enabled = true;
 
-            string data2 = (string)메디테이션누적AP.SelectedItem;
-            if (Convert.ToInt32(메디테이션유저누적AP.Text) == 0 || data2 != null)
+            string 누적랭크 = (string)메디테이션누적AP.SelectedItem;
+            if (Convert.ToInt32(메디테이션유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 int end = Convert.ToInt32(메디테이션선택AP.Text) - Convert.ToInt32(메디테이션유저누적AP.Text);
                 // Setting this text raises the box's TextChanged. 메디테이션최종AP_TextChanged then
@@ -452,7 +452,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 지능개발AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)지능개발AP선택.SelectedItem;
+            string 선택랭크 = (string)지능개발AP선택.SelectedItem;
 
             // Fourteen entries. The same table is used for 근성훈련 and 민첩훈련, so an edit here has to
             // be copied there.
@@ -464,13 +464,13 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum18 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
             string[] aps18 = apNum18.Split();
 
-            지능개발AP.Text = Selectap(data, aps17);
-            지능개발선택AP.Text = totalap(data, aps18);
+            지능개발AP.Text = Selectap(선택랭크, aps17);
+            지능개발선택AP.Text = totalap(선택랭크, aps18);
             지능개발누적AP.Enabled = true;
 
-            string data2 = (string)지능개발누적AP.SelectedItem;
+            string 누적랭크 = (string)지능개발누적AP.SelectedItem;
             // The reached total is read from 지능훈련유저누적AP, while the target comes from 지능개발선택AP.
-            if (Convert.ToInt32(지능훈련유저누적AP.Text) == 0 || data2 != null)
+            if (Convert.ToInt32(지능훈련유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 int end = Convert.ToInt32(지능개발선택AP.Text) - Convert.ToInt32(지능훈련유저누적AP.Text);
                 지능개발최종AP.Text = Convert.ToString(end);
@@ -484,7 +484,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 완력훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)완력훈련AP선택.SelectedItem;
+            string 선택랭크 = (string)완력훈련AP선택.SelectedItem;
 
             // The first steps differ from the 지능개발 table (90, 170, 220, ...). From 960 onward the
             // steps are the same.
@@ -496,12 +496,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum20 = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
             string[] aps20 = apNum20.Split();
 
-            완력훈련AP.Text = Selectap(data, aps19);
-            완력훈련선택AP.Text = totalap(data, aps20);
+            완력훈련AP.Text = Selectap(선택랭크, aps19);
+            완력훈련선택AP.Text = totalap(선택랭크, aps20);
             완력훈련누적AP.Enabled = true;
 
-            string data2 = (string)완력훈련누적AP.SelectedItem;
-            if (Convert.ToInt32(완력훈련유저누적AP.Text) == 0 || data2 != null)
+            string 누적랭크 = (string)완력훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(완력훈련유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 int end = Convert.ToInt32(완력훈련선택AP.Text) - Convert.ToInt32(완력훈련유저누적AP.Text);
                 완력훈련최종AP.Text = Convert.ToString(end);
@@ -515,7 +515,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 근성훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)근성훈련AP선택.SelectedItem;
+            string 선택랭크 = (string)근성훈련AP선택.SelectedItem;
 
             // This is identical to the 지능개발 cost table.
             string apNum21 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
@@ -525,12 +525,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum22 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
             string[] aps22 = apNum22.Split();
 
-            근성훈련AP.Text = Selectap(data, aps21);
-            근성훈련선택AP.Text = totalap(data, aps22);
+            근성훈련AP.Text = Selectap(선택랭크, aps21);
+            근성훈련선택AP.Text = totalap(선택랭크, aps22);
             근성훈련누적AP.Enabled = true;
 
-            string data2 = (string)근성훈련누적AP.SelectedItem;
-            if (Convert.ToInt32(근성훈련유저누적AP.Text) == 0 || data2 != null)
+            string 누적랭크 = (string)근성훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(근성훈련유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 int end = Convert.ToInt32(근성훈련선택AP.Text) - Convert.ToInt32(근성훈련유저누적AP.Text);
                 근성훈련최종AP.Text = Convert.ToString(end);
@@ -546,7 +546,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 민첩훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)민첩훈련AP선택.SelectedItem;
+            string 선택랭크 = (string)민첩훈련AP선택.SelectedItem;
 
             // This is identical to the 지능개발 cost table.
             string apNum23 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
@@ -556,12 +556,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum24 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
             string[] aps24 = apNum24.Split();
 
-            민첩훈련AP.Text = Selectap(data, aps23);
-            민첩훈련선택AP.Text = totalap(data, aps24);
+            민첩훈련AP.Text = Selectap(선택랭크, aps23);
+            민첩훈련선택AP.Text = totalap(선택랭크, aps24);
             민첩훈련누적AP.Enabled = true;
 
-            string data2 = (string)민첩훈련누적AP.SelectedItem;
-            if (Convert.ToInt32(민첩훈련유저누적AP.Text) == 0 || data2 != null)
+            string 누적랭크 = (string)민첩훈련누적AP.SelectedItem;
+            if (Convert.ToInt32(민첩훈련유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 int end = Convert.ToInt32(민첩훈련선택AP.Text) - Convert.ToInt32(민첩훈련유저누적AP.Text);
                 민첩훈련최종AP.Text = Convert.ToString(end);
@@ -578,7 +578,7 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
         private void 스톤스킨AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string data = (string)스톤스킨AP선택.SelectedItem;
+            string 선택랭크 = (string)스톤스킨AP선택.SelectedItem;
 
             // After the two zero entries, each step costs 20 more than the one before: 30, 50, 70,
             // and so on up to 190.
@@ -590,12 +590,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string apNum26 = "0 0 30 80 150 240 350 480 630 800 990";
             string[] aps26 = apNum26.Split();
 
-            스톤스킨AP.Text = Selectap(data, aps25);
-            스톤스킨선택AP.Text = totalap(data, aps26);
+            스톤스킨AP.Text = Selectap(선택랭크, aps25);
+            스톤스킨선택AP.Text = totalap(선택랭크, aps26);
             스톤스킨누적AP.Enabled = true;
 
-            string data2 = (string)스톤스킨누적AP.SelectedItem;
-            if (Convert.ToInt32(스톤스킨유저누적AP.Text) == 0 || data2 != null)
+            string 누적랭크 = (string)스톤스킨누적AP.SelectedItem;
+            if (Convert.ToInt32(스톤스킨유저누적AP.Text) == 0 || 누적랭크 != null)
             {
                 // Same rule as the other skills: the result goes negative when the reached total
                 // is above the target, and the training subtotal adds it unchanged.
