@@ -591,11 +591,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)메디테이션누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 120 350 645 1005 1430";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 120 350 645 1005 1430";
+            string[] 누적AP문자 = 누적AP.Split();
 
             // Written before the subtraction, because the next line reads this label back.
-            메디테이션유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            메디테이션유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(메디테이션선택AP.Text) - Convert.ToInt32(메디테이션유저누적AP.Text);
             메디테이션최종AP.Text = Convert.ToString(계산);
@@ -612,10 +612,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)지능개발누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            지능훈련유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            지능훈련유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(지능개발선택AP.Text) - Convert.ToInt32(지능훈련유저누적AP.Text);
             지능개발최종AP.Text = Convert.ToString(계산);
@@ -633,10 +633,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)완력훈련누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            완력훈련유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            완력훈련유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(완력훈련선택AP.Text) - Convert.ToInt32(완력훈련유저누적AP.Text);
             완력훈련최종AP.Text = Convert.ToString(계산);
@@ -653,10 +653,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)근성훈련누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            근성훈련유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            근성훈련유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(근성훈련선택AP.Text) - Convert.ToInt32(근성훈련유저누적AP.Text);
             근성훈련최종AP.Text = Convert.ToString(계산);
@@ -674,10 +674,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)민첩훈련누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            민첩훈련유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            민첩훈련유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(민첩훈련선택AP.Text) - Convert.ToInt32(민첩훈련유저누적AP.Text);
             민첩훈련최종AP.Text = Convert.ToString(계산);
@@ -696,10 +696,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)스톤스킨누적AP.SelectedItem;
 
-            string 필요AP = "0 0 30 80 150 240 350 480 630 800 990";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 80 150 240 350 480 630 800 990";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            스톤스킨유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            스톤스킨유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(스톤스킨선택AP.Text) - Convert.ToInt32(스톤스킨유저누적AP.Text);
             스톤스킨최종AP.Text = Convert.ToString(계산);
@@ -715,12 +715,12 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)서서버티기누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 80 150 240 350 480 630 800 990 1280 1670 2160";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 80 150 240 350 480 630 800 990 1280 1670 2160";
+            string[] 누적AP문자 = 누적AP.Split();
 
             // The reached total is written to the label first, because the next line reads it back
             // from that label's text rather than from a local value.
-            서서버티기유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            서서버티기유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             // Unlike the target handler, this always overwrites the result, with no check on the
             // selected items.
@@ -740,10 +740,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)캠파누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 80 150 240 350";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 80 150 240 350";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            캠파유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            캠파유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(캠파선택AP.Text) - Convert.ToInt32(캠파유저누적AP.Text);
             캠파최종AP.Text = Convert.ToString(계산);
@@ -757,10 +757,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)행불누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1080 1410 1780 2190";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1080 1410 1780 2190";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            행불유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            행불유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(행불선택AP.Text) - Convert.ToInt32(행불유저누적AP.Text);
             행불최종AP.Text = Convert.ToString(계산);
@@ -774,10 +774,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)전투호흡누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 1530 2610 3810 5130 6650 8370 10290";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 1530 2610 3810 5130 6650 8370 10290";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            전투호흡유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            전투호흡유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(전투호흡선택AP.Text) - Convert.ToInt32(전투호흡유저누적AP.Text);
             전투호흡최종AP.Text = Convert.ToString(계산);
@@ -791,10 +791,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)생명력누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 90 260 480 750 1070 1440 1860 2330 2850 3620 4640 5910";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 90 260 480 750 1070 1440 1860 2330 2850 3620 4640 5910";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            생명력유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            생명력유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(생명력선택AP.Text) - Convert.ToInt32(생명력유저누적AP.Text);
             생명력최종AP.Text = Convert.ToString(계산);
@@ -809,10 +809,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)스태누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 90 260 480 750 1070 1490 2010 2630 3350 4270 5390 6710";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 90 260 480 750 1070 1490 2010 2630 3350 4270 5390 6710";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            스태유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            스태유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(스태선택AP.Text) - Convert.ToInt32(스태유저누적AP.Text);
             스태최종AP.Text = Convert.ToString(계산);
@@ -826,10 +826,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)생포누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 80 150 240 350 580 930 1400 1990 2820 3890 5200";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 80 150 240 350 580 930 1400 1990 2820 3890 5200";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            생포유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            생포유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(생포선택AP.Text) - Convert.ToInt32(생포유저누적AP.Text);
             생포최종AP.Text = Convert.ToString(계산);
@@ -844,10 +844,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)천옷누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            천옷유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            천옷유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(천옷선택AP.Text) - Convert.ToInt32(천옷유저누적AP.Text);
             천옷최종AP.Text = Convert.ToString(계산);
@@ -860,10 +860,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)중갑누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            중갑유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            중갑유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(중갑선택AP.Text) - Convert.ToInt32(중갑유저누적AP.Text);
             중갑최종AP.Text = Convert.ToString(계산);
@@ -875,10 +875,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)경갑누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            경갑유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            경갑유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(경갑선택AP.Text) - Convert.ToInt32(경갑유저누적AP.Text);
             경갑최종AP.Text = Convert.ToString(계산);
@@ -892,10 +892,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)보조무기누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 290 860 2114";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 290 860 2114";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            보조무기유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            보조무기유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(보조무기선택AP.Text) - Convert.ToInt32(보조무기유저누적AP.Text);
             보조무기최종AP.Text = Convert.ToString(계산);
@@ -910,10 +910,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)플레이트누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1290 2040 3040 4290";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1290 2040 3040 4290";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            플레이트유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            플레이트유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(플레이트선택AP.Text) - Convert.ToInt32(플레이트유저누적AP.Text);
             플레이트최종AP.Text = Convert.ToString(계산);
@@ -927,10 +927,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)무게누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            무게유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            무게유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(무게선택AP.Text) - Convert.ToInt32(무게유저누적AP.Text);
             무게최종AP.Text = Convert.ToString(계산);
@@ -941,10 +941,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)보우누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            보우유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            보우유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(보우선택AP.Text) - Convert.ToInt32(보우유저누적AP.Text);
             보우최종AP.Text = Convert.ToString(계산);
@@ -955,10 +955,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)크건누적AP.SelectedItem;
 
 
-            string 필요AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] 필요AP문자 = 필요AP.Split();
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            크건유저누적AP.Text = totalap(누적랭크, 필요AP문자);
+            크건유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 계산 = Convert.ToInt32(크건선택AP.Text) - Convert.ToInt32(크건유저누적AP.Text);
             크건최종AP.Text = Convert.ToString(계산);

@@ -15,19 +15,19 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             // space-separated list. No empty-entry option is passed, so a doubled space would add
             // an empty token and shift every later position.
             // Per-step cost table. The first two entries are both 0.
-            string apNum = "0 0 30 195 340 525 750 900 1050 1200 1350";
-            string[] aps = apNum.Split();
+            string 필요AP = "0 0 30 195 340 525 750 900 1050 1200 1350";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the cost table above: 0, 0, 30, 30+195=225, 225+340=565, and so on up
             // to 4990+1350=6340. Changing one table means changing the other, and the table in
             // 아토믹누적AP_SelectedIndexChanged must stay identical to this one.
-            string apNum2 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
-            string[] aps2 = apNum2.Split();
+            string 누적AP = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
+            string[] 누적AP문자 = 누적AP.Split();
 
             // Both boxes are filled before the subtraction below reads 아토믹선택AP, so the remaining
             // value is always computed from the new target.
-            아토믹AP.Text = Selectap(선택랭크, aps);
-            아토믹선택AP.Text = totalap(선택랭크, aps2);
+            아토믹AP.Text = Selectap(선택랭크, 필요AP문자);
+            아토믹선택AP.Text = totalap(선택랭크, 누적AP문자);
             // The reached-rank picker is enabled here, once a target total exists to subtract
             // from.
             아토믹누적AP.Enabled = true;
@@ -65,9 +65,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // The entries only rise, so target entry minus reached entry is what remains. For
             // example, 240 - 120 = 120.
-            string apNum3 = "0 0 30 120 240 390 570 930 1470 2190 3090";
-            string[] aps3 = apNum3.Split();
-            리로드유저누적AP.Text = totalap(누적랭크, aps3);
+            string 누적AP = "0 0 30 120 240 390 570 930 1470 2190 3090";
+            string[] 누적AP문자 = 누적AP.Split();
+            리로드유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             // This is negative when the reached total exceeds the target total.
             int end = Convert.ToInt32(리로드선택AP.Text) - Convert.ToInt32(리로드유저누적AP.Text);
@@ -78,9 +78,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)할로우샷누적AP.SelectedItem;
 
-            string apNum4 = "0 0 60 320 660 1080 1580 2180 2980 3980 5180";
-            string[] aps4 = apNum4.Split();
-            할로우샷유저누적AP.Text = totalap(누적랭크, aps4);
+            string 누적AP = "0 0 60 320 660 1080 1580 2180 2980 3980 5180";
+            string[] 누적AP문자 = 누적AP.Split();
+            할로우샷유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(할로우샷선택AP.Text) - Convert.ToInt32(할로우샷유저누적AP.Text);
             할로우샷최종AP.Text = Convert.ToString(end);
@@ -90,9 +90,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)볼트리볼버누적AP.SelectedItem;
 
-            string apNum5 = "0 0 30 80";
-            string[] aps5 = apNum5.Split();
-            볼트리볼버유저누적AP.Text = totalap(누적랭크, aps5);
+            string 누적AP = "0 0 30 80";
+            string[] 누적AP문자 = 누적AP.Split();
+            볼트리볼버유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(볼트리볼버선택AP.Text) - Convert.ToInt32(볼트리볼버유저누적AP.Text);
             볼트리볼버최종AP.Text = Convert.ToString(end);
@@ -102,9 +102,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)스핀스매시누적AP.SelectedItem;
 
-            string apNum6 = "0 0 90 260 480 750 1070 2030 3110 4310 5630";
-            string[] aps6 = apNum6.Split();
-            스핀스매시유저누적AP.Text = totalap(누적랭크, aps6);
+            string 누적AP = "0 0 90 260 480 750 1070 2030 3110 4310 5630";
+            string[] 누적AP문자 = 누적AP.Split();
+            스핀스매시유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(스핀스매시선택AP.Text) - Convert.ToInt32(스핀스매시유저누적AP.Text);
             스핀스매시최종AP.Text = Convert.ToString(end);
@@ -114,9 +114,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)피어싱누적AP.SelectedItem;
             
-            string apNum7 = "0 0 30 260 580 990 1490 2090 2890 3890 5090";
-            string[] aps7 = apNum7.Split();
-            피어싱유저누적AP.Text = totalap(누적랭크, aps7);
+            string 누적AP = "0 0 30 260 580 990 1490 2090 2890 3890 5090";
+            string[] 누적AP문자 = 누적AP.Split();
+            피어싱유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(피어싱선택AP.Text) - Convert.ToInt32(피어싱유저누적AP.Text);
             피어싱최종AP.Text = Convert.ToString(end);
@@ -126,9 +126,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)블렛6누적AP.SelectedItem;
 
-            string apNum8 = "0 0 75 400 825 1350 1975 2725 3525 4525 5725";
-            string[] aps8 = apNum8.Split();
-            블렛6유저누적AP.Text = totalap(누적랭크, aps8);
+            string 누적AP = "0 0 75 400 825 1350 1975 2725 3525 4525 5725";
+            string[] 누적AP문자 = 누적AP.Split();
+            블렛6유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(블렛6선택AP.Text) - Convert.ToInt32(블렛6유저누적AP.Text);
             블렛6최종AP.Text = Convert.ToString(end);
@@ -138,9 +138,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)센세이션누적AP.SelectedItem;
 
-            string apNum9 = "0 0 30 80 150 240 350";
-            string[] aps9 = apNum9.Split();
-            센세이션유저누적AP.Text = totalap(누적랭크, aps9);
+            string 누적AP = "0 0 30 80 150 240 350";
+            string[] 누적AP문자 = 누적AP.Split();
+            센세이션유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(센세이션선택AP.Text) - Convert.ToInt32(센세이션유저누적AP.Text);
             센세이션최종AP.Text = Convert.ToString(end);
@@ -150,9 +150,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)인사이트누적AP.SelectedItem;
 
-            string apNum10 = "0 0 30 80 150 240 350 950 1750 2750 3950";
-            string[] aps10 = apNum10.Split();
-            인사이트유저누적AP.Text = totalap(누적랭크, aps10);
+            string 누적AP = "0 0 30 80 150 240 350 950 1750 2750 3950";
+            string[] 누적AP문자 = 누적AP.Split();
+            인사이트유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(인사이트선택AP.Text) - Convert.ToInt32(인사이트유저누적AP.Text);
             인사이트최종AP.Text = Convert.ToString(end);
@@ -162,9 +162,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)핸드밤누적AP.SelectedItem;
 
-            string apNum11 = "0 0 30 120 300 525 795 1395 2195 3195 4395";
-            string[] aps11 = apNum11.Split();
-            핸드밤유저누적AP.Text = totalap(누적랭크, aps11);
+            string 누적AP = "0 0 30 120 300 525 795 1395 2195 3195 4395";
+            string[] 누적AP문자 = 누적AP.Split();
+            핸드밤유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(핸드밤선택AP.Text) - Convert.ToInt32(핸드밤유저누적AP.Text);
             핸드밤최종AP.Text = Convert.ToString(end);
@@ -174,9 +174,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)밴드서포트누적AP.SelectedItem;
 
-            string apNum12 = "0 0 30 120 240 390 570 1170 1970 2970 4170";
-            string[] aps12 = apNum12.Split();
-            밴드서포트유저누적AP.Text = totalap(누적랭크, aps12);
+            string 누적AP = "0 0 30 120 240 390 570 1170 1970 2970 4170";
+            string[] 누적AP문자 = 누적AP.Split();
+            밴드서포트유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(밴드서포트선택AP.Text) - Convert.ToInt32(밴드서포트유저누적AP.Text);
             밴드서포트최종AP.Text = Convert.ToString(end);
@@ -186,9 +186,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)거스팅볼트누적AP.SelectedItem;
 
-            string apNum13 = "0 0 90 285 625 1150 1750 2500 3300 4300 5500";
-            string[] aps13 = apNum13.Split();
-            거스팅볼트유저누적AP.Text = totalap(누적랭크, aps13);
+            string 누적AP = "0 0 90 285 625 1150 1750 2500 3300 4300 5500";
+            string[] 누적AP문자 = 누적AP.Split();
+            거스팅볼트유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(거스팅볼트선택AP.Text) - Convert.ToInt32(거스팅볼트유저누적AP.Text);
             거스팅볼트최종AP.Text = Convert.ToString(end);
@@ -200,9 +200,9 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Both sides of the subtraction come from this running table, so it must match the one
             // in 아토믹AP선택_SelectedIndexChanged.
-            string apNum14 = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
-            string[] aps14 = apNum14.Split();
-            아토믹유저누적AP.Text = totalap(누적랭크, aps14);
+            string 누적AP = "0 0 30 225 565 1090 1840 2740 3790 4990 6340";
+            string[] 누적AP문자 = 누적AP.Split();
+            아토믹유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int end = Convert.ToInt32(아토믹선택AP.Text) - Convert.ToInt32(아토믹유저누적AP.Text);
             아토믹최종AP.Text = Convert.ToString(end);
@@ -421,16 +421,16 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 선택랭크 = (string)메디테이션AP선택.SelectedItem;
 
             // Per-step cost table for this skill, seven entries long.
-            string apNum15 = "0 0 120 230 295 360 425";
-            string[] aps15 = apNum15.Split();
+            string 필요AP = "0 0 120 230 295 360 425";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the table above: 120, 120+230=350, 350+295=645, 645+360=1005,
             // 1005+425=1430.
-            string apNum16 = "0 0 120 350 645 1005 1430";
-            string[] aps16 = apNum16.Split();
+            string 누적AP = "0 0 120 350 645 1005 1430";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            메디테이션AP.Text = Selectap(선택랭크, aps15);
-            메디테이션선택AP.Text = totalap(선택랭크, aps16);
+            메디테이션AP.Text = Selectap(선택랭크, 필요AP문자);
+            메디테이션선택AP.Text = totalap(선택랭크, 누적AP문자);
             메디테이션누적AP.Enabled = true;
 
             string 누적랭크 = (string)메디테이션누적AP.SelectedItem;
@@ -456,16 +456,16 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Fourteen entries. The same table is used for 근성훈련 and 민첩훈련, so an edit here has to
             // be copied there.
-            string apNum17 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps17 = apNum17.Split();
+            string 필요AP = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the table above: 30, 30+130=160, 160+170=330, 330+210=540,
             // 540+250=790, 790+960=1750, and so on up to 8590+1920=10510.
-            string apNum18 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps18 = apNum18.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            지능개발AP.Text = Selectap(선택랭크, aps17);
-            지능개발선택AP.Text = totalap(선택랭크, aps18);
+            지능개발AP.Text = Selectap(선택랭크, 필요AP문자);
+            지능개발선택AP.Text = totalap(선택랭크, 누적AP문자);
             지능개발누적AP.Enabled = true;
 
             string 누적랭크 = (string)지능개발누적AP.SelectedItem;
@@ -488,16 +488,16 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // The first steps differ from the 지능개발 table (90, 170, 220, ...). From 960 onward the
             // steps are the same.
-            string apNum19 = "0 0 90 170 220 270 320 960 1080 1200 1320 1520 1720 1920";
-            string[] aps19 = apNum19.Split();
+            string 필요AP = "0 0 90 170 220 270 320 960 1080 1200 1320 1520 1720 1920";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the table above: 90, 90+170=260, 260+220=480, 480+270=750, and so on
             // up to 8870+1920=10790.
-            string apNum20 = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
-            string[] aps20 = apNum20.Split();
+            string 누적AP = "0 0 90 260 480 750 1070 2030 3110 4310 5630 7150 8870 10790";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            완력훈련AP.Text = Selectap(선택랭크, aps19);
-            완력훈련선택AP.Text = totalap(선택랭크, aps20);
+            완력훈련AP.Text = Selectap(선택랭크, 필요AP문자);
+            완력훈련선택AP.Text = totalap(선택랭크, 누적AP문자);
             완력훈련누적AP.Enabled = true;
 
             string 누적랭크 = (string)완력훈련누적AP.SelectedItem;
@@ -518,15 +518,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 선택랭크 = (string)근성훈련AP선택.SelectedItem;
 
             // This is identical to the 지능개발 cost table.
-            string apNum21 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps21 = apNum21.Split();
+            string 필요AP = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // This is identical to the 지능개발 running table. For example, 790+960=1750.
-            string apNum22 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps22 = apNum22.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            근성훈련AP.Text = Selectap(선택랭크, aps21);
-            근성훈련선택AP.Text = totalap(선택랭크, aps22);
+            근성훈련AP.Text = Selectap(선택랭크, 필요AP문자);
+            근성훈련선택AP.Text = totalap(선택랭크, 누적AP문자);
             근성훈련누적AP.Enabled = true;
 
             string 누적랭크 = (string)근성훈련누적AP.SelectedItem;
@@ -549,15 +549,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 선택랭크 = (string)민첩훈련AP선택.SelectedItem;
 
             // This is identical to the 지능개발 cost table.
-            string apNum23 = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
-            string[] aps23 = apNum23.Split();
+            string 필요AP = "0 0 30 130 170 210 250 960 1080 1200 1320 1520 1720 1920";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // This is identical to the 지능개발 running table.
-            string apNum24 = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
-            string[] aps24 = apNum24.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1750 2830 4030 5350 6870 8590 10510";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            민첩훈련AP.Text = Selectap(선택랭크, aps23);
-            민첩훈련선택AP.Text = totalap(선택랭크, aps24);
+            민첩훈련AP.Text = Selectap(선택랭크, 필요AP문자);
+            민첩훈련선택AP.Text = totalap(선택랭크, 누적AP문자);
             민첩훈련누적AP.Enabled = true;
 
             string 누적랭크 = (string)민첩훈련누적AP.SelectedItem;
@@ -582,16 +582,16 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // After the two zero entries, each step costs 20 more than the one before: 30, 50, 70,
             // and so on up to 190.
-            string apNum25 = "0 0 30 50 70 90 110 130 150 170 190";
-            string[] aps25 = apNum25.Split();
+            string 필요AP = "0 0 30 50 70 90 110 130 150 170 190";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the table above: 30, 30+50=80, 80+70=150, 150+90=240, and so on up to
             // 800+190=990.
-            string apNum26 = "0 0 30 80 150 240 350 480 630 800 990";
-            string[] aps26 = apNum26.Split();
+            string 누적AP = "0 0 30 80 150 240 350 480 630 800 990";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            스톤스킨AP.Text = Selectap(선택랭크, aps25);
-            스톤스킨선택AP.Text = totalap(선택랭크, aps26);
+            스톤스킨AP.Text = Selectap(선택랭크, 필요AP문자);
+            스톤스킨선택AP.Text = totalap(선택랭크, 누적AP문자);
             스톤스킨누적AP.Enabled = true;
 
             string 누적랭크 = (string)스톤스킨누적AP.SelectedItem;
