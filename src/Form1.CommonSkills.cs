@@ -337,18 +337,18 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Per-rank cost, in Selectap's index order. The first two entries are 0, so ranks "0"
             // and "F" cost nothing.
-            string P = "0 0 30 90 120 150 180 210 240 270 300 420 540 660";
+            string 필요AP = "0 0 30 90 120 150 180 210 240 270 300 420 540 660";
             // String.Split with no separator breaks on whitespace, so the single
             // spaces here yield one entry per rank.
-            string[] sspap = P.Split();
+            string[] 필요AP문자 = 필요AP.Split();
 
-            // Each entry is the previous one plus the matching per-rank cost in P, for example 120
+            // Each entry is the previous one plus the matching per-rank cost in 필요AP, for example 120
             // + 120 = 240. Change both strings together.
-            string total = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
-            string[] totalaps = total.Split();
+            string 누적AP = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            컴뱃AP.Text = Selectap(선택랭크, sspap);
-            컴뱃누적AP.Text = totalap(선택랭크, totalaps);
+            컴뱃AP.Text = Selectap(선택랭크, 필요AP문자);
+            컴뱃누적AP.Text = totalap(선택랭크, 누적AP문자);
 
             // The current-rank list is enabled here, once a target rank has been picked.
             컴뱃현재AP.Enabled = true;
@@ -383,10 +383,10 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Must match the cumulative table in 컴뱃AP선택_SelectedIndexChanged. The remaining value
             // subtracts one from the other, so the two need the same scale.
-            string userclass = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
-            string[] userap2 = userclass.Split();
+            string 누적AP = "0 0 30 120 240 390 570 780 1020 1290 1590 2010 2550 3210";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            컴뱃유저누적AP.Text = totalap(누적랭크, userap2);
+            컴뱃유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             // Reads the target cumulative last written by the target-rank handler, which is "0"
             // style text until a target is picked.
@@ -401,22 +401,22 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Only 11 entries, at indexes 0 to 10, so ranks "0" through "6" are the only ones that
             // can be looked up. Ranks "5", "4" and "3" index past the end and throw.
-            string P = "0 0 30 90 150 210 270 320 960 1080 1200";
-            string[] sspap = P.Split();
+            string 필요AP = "0 0 30 90 150 210 270 320 960 1080 1200";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the row above, for example 750 + 320 = 1070 and 1070 + 960 = 2030.
-            string total = "0 0 30 120 270 480 750 1070 2030 3110 4310";
-            string[] totalaps = total.Split();
+            string 누적AP = "0 0 30 120 270 480 750 1070 2030 3110 4310";
+            string[] 누적AP문자 = 누적AP.Split();
 
 
             if (선택랭크 == "0")
             {
-                헤드샷AP.Text = sspap[0];
-                헤드샷누적AP.Text = totalaps[0];
+                헤드샷AP.Text = 필요AP문자[0];
+                헤드샷누적AP.Text = 누적AP문자[0];
             }
 
-            헤드샷AP.Text = Selectap(선택랭크, sspap);
-            헤드샷누적AP.Text = totalap(선택랭크, totalaps);
+            헤드샷AP.Text = Selectap(선택랭크, 필요AP문자);
+            헤드샷누적AP.Text = totalap(선택랭크, 누적AP문자);
 
 
             헤드샷현재AP.Enabled = true;
@@ -443,11 +443,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
             string 누적랭크 = (string)헤드샷현재AP.SelectedItem;
 
             // Must match the cumulative table in 헤드샷AP선택_SelectedIndexChanged.
-            string userclass = "0 0 30 120 270 480 750 1070 2030 3110 4310";
+            string 누적AP = "0 0 30 120 270 480 750 1070 2030 3110 4310";
 
-            string[] userap = userclass.Split();
+            string[] 누적AP문자 = 누적AP.Split();
 
-            헤드샷유저누적AP.Text = totalap(누적랭크, userap);
+            헤드샷유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
 
             int 최종AP = Convert.ToInt32(헤드샷누적AP.Text) - Convert.ToInt32(헤드샷유저누적AP.Text);
@@ -458,14 +458,14 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 선택랭크 = (string)크리AP선택.SelectedItem;
 
-            string P = "0 0 30 130 170 210 250 310 390 490 610 800 1010 1250";
-            string[] sspap = P.Split();
+            string 필요AP = "0 0 30 130 170 210 250 310 390 490 610 800 1010 1250";
+            string[] 필요AP문자 = 필요AP.Split();
 
-            string total = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
-            string[] totalaps = total.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            크리AP.Text = Selectap(선택랭크, sspap);
-            크리누적AP.Text = totalap(선택랭크, totalaps);
+            크리AP.Text = Selectap(선택랭크, 필요AP문자);
+            크리누적AP.Text = totalap(선택랭크, 누적AP문자);
 
             크리현재AP.Enabled = true;
 
@@ -489,11 +489,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)크리현재AP.SelectedItem;
 
-            string userclass = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
+            string 누적AP = "0 0 30 160 330 540 790 1100 1490 1980 2590 3390 4400 5650";
 
-            string[] userap = userclass.Split();
+            string[] 누적AP문자 = 누적AP.Split();
 
-            크리유저누적AP.Text = totalap(누적랭크, userap);
+            크리유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 최종AP = Convert.ToInt32(크리누적AP.Text) - Convert.ToInt32(크리유저누적AP.Text);
             크리최종AP.Text = Convert.ToString(최종AP);
@@ -506,15 +506,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // Only 12 entries, at indexes 0 to 11, so lookups stop at rank "5". Ranks "4" and "3"
             // index past the end and throw.
-            string P = "0 0 30 130 170 210 250 290 330 370 410 1010";
-            string[] sspap = P.Split();
+            string 필요AP = "0 0 30 130 170 210 250 290 330 370 410 1010";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the row above, for example 2190 + 1010 = 3200.
-            string total = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
-            string[] totalaps = total.Split();
+            string 누적AP = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            스매시AP.Text = Selectap(선택랭크, sspap);
-            스매시누적AP.Text = totalap(선택랭크, totalaps);
+            스매시AP.Text = Selectap(선택랭크, 필요AP문자);
+            스매시누적AP.Text = totalap(선택랭크, 누적AP문자);
 
             스매시현재AP.Enabled = true;
 
@@ -538,11 +538,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)스매시현재AP.SelectedItem;
 
-            string userclass = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
+            string 누적AP = "0 0 30 160 330 540 790 1080 1410 1780 2190 3200";
 
-            string[] userap = userclass.Split();
+            string[] 누적AP문자 = 누적AP.Split();
 
-            스매시유저누적AP.Text = totalap(누적랭크, userap);
+            스매시유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 최종AP = Convert.ToInt32(스매시누적AP.Text) - Convert.ToInt32(스매시유저누적AP.Text);
             스매시최종AP.Text = Convert.ToString(최종AP);
@@ -554,15 +554,15 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
 
             // The first paid rank costs 120 here, not 30 as in the other common skills, so every
             // cumulative entry starts from 120.
-            string P = "0 0 120 230 295 360 425 490 720 960 1080 1300 1520 1740";
-            string[] sspap = P.Split();
+            string 필요AP = "0 0 120 230 295 360 425 490 720 960 1080 1300 1520 1740";
+            string[] 필요AP문자 = 필요AP.Split();
 
             // Running sum of the row above, for example 120 + 230 = 350 and 350 + 295 = 645.
-            string total = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
-            string[] totalaps = total.Split();
+            string 누적AP = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
+            string[] 누적AP문자 = 누적AP.Split();
 
-            디펜스AP.Text = Selectap(선택랭크, sspap);
-            디펜스누적AP.Text = totalap(선택랭크, totalaps);
+            디펜스AP.Text = Selectap(선택랭크, 필요AP문자);
+            디펜스누적AP.Text = totalap(선택랭크, 누적AP문자);
 
             디펜스현재AP.Enabled = true;
 
@@ -586,11 +586,11 @@ namespace _dratarel_jalrirel_개인프로젝트_ap계산기_
         {
             string 누적랭크 = (string)디펜스현재AP.SelectedItem;
 
-            string userclass = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
+            string 누적AP = "0 0 120 350 645 1005 1430 1920 2640 3600 4680 5980 7500 9240";
 
-            string[] userap = userclass.Split();
+            string[] 누적AP문자 = 누적AP.Split();
 
-            디펜스유저누적AP.Text = totalap(누적랭크, userap);
+            디펜스유저누적AP.Text = totalap(누적랭크, 누적AP문자);
 
             int 최종AP = Convert.ToInt32(디펜스누적AP.Text) - Convert.ToInt32(디펜스유저누적AP.Text);
             디펜스최종AP.Text = Convert.ToString(최종AP);
